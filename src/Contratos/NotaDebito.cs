@@ -1,0 +1,268 @@
+using System;
+using System.Xml.Serialization;
+using System.Linq;
+
+namespace NotaDebito
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "https://cdn.comprobanteselectronicos.go.cr/xml-schemas/v4.3/notaDebitoElectronica")]
+    public class OtrosCargosType
+    {
+        public OtrosCargosTypeTipoDocumento TipoDocumento { get; set; }
+        public string NumeroIdentidadTercero { get; set; }
+        public string NombreTercero { get; set; }
+        public string Detalle { get; set; }
+        public decimal Porcentaje { get; set; }
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PorcentajeSpecified { get; set; }
+        public decimal MontoCargo { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "https://cdn.comprobanteselectronicos.go.cr/xml-schemas/v4.3/notaDebitoElectronica")]
+    public class ImpuestoType
+    {
+        public ImpuestoTypeCodigo Codigo { get; set; }
+
+        public ImpuestoTypeCodigoTarifa CodigoTarifa { get; set; }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CodigoTarifaSpecified { get; set; }
+
+        public decimal Tarifa { get; set; }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TarifaSpecified { get; set; }
+
+        public decimal FactorIVA { get; set; }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FactorIVASpecified { get; set; }
+
+        public decimal Monto { get; set; }
+
+        public decimal MontoExportacion { get; set; }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MontoExportacionSpecified { get; set; }
+
+        public ExoneracionType Exoneracion { get; set; }
+    }
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "https://cdn.comprobanteselectronicos.go.cr/xml-schemas/v4.3/notaDebitoElectronica")]
+    public class NotaDebitoElectronicaLineaDetalle
+    {
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "positiveInteger")]
+        public string NumeroLinea { get; set; }
+
+        public string PartidaArancelaria { get; set; }
+
+        public string Codigo { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("CodigoComercial")]
+        public CodigoType[] CodigoComercial { get; set; }
+
+        public decimal Cantidad { get; set; }
+
+        public UnidadMedidaType UnidadMedida { get; set; }
+
+        public string UnidadMedidaComercial { get; set; }
+
+        public string Detalle { get; set; }
+
+        public decimal PrecioUnitario { get; set; }
+
+        public decimal MontoTotal { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("Descuento")]
+        public DescuentoType[] Descuento { get; set; }
+
+        public decimal SubTotal { get; set; }
+
+        public decimal BaseImponible { get; set; }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BaseImponibleSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("Impuesto")]
+        public ImpuestoType[] Impuesto { get; set; }
+
+        public decimal ImpuestoNeto { get; set; }
+
+        public decimal MontoTotalLinea { get; set; }
+
+        public NotaDebitoElectronicaLineaDetalle()
+        {
+            this.Cantidad = new decimal(((int)(1)));
+            this.CodigoComercial = new CodigoType[0];
+            this.Codigo = "";
+            this.Detalle = "";
+            this.Impuesto = new ImpuestoType[0];
+            this.MontoTotal = new decimal(((int)(0)));
+            this.MontoTotalLinea = new decimal(((int)(0)));
+            this.NumeroLinea = "01";
+            this.PrecioUnitario = new decimal(((int)(0)));
+            this.SubTotal = new decimal(((int)(0)));
+            this.UnidadMedida = UnidadMedidaType.Unid;
+            this.UnidadMedidaComercial = "";
+        }
+       
+
+        public int addCodigoType(CodigoType plinea)
+        {
+            int li_indice = CodigoComercial.Count();
+            CodigoType[] _tmp = new CodigoType[li_indice + 1];
+            for (int i = 0; i < this.CodigoComercial.Count(); i++)
+                _tmp[i] = this.CodigoComercial[i];
+            _tmp[li_indice] = plinea;
+            this.CodigoComercial = _tmp;
+            return li_indice + 1;
+        }
+        
+        public int addCodigoType2(string pCodigo, string pTipo)
+        {
+            CodigoType lCodigo = new CodigoType();
+            lCodigo.Codigo = pCodigo;
+            lCodigo.Tipo = CodificaCodigoTypeTipo(pTipo);
+
+            int li_indice = CodigoComercial.Length;
+            CodigoType[] _tmp = new CodigoType[li_indice + 1];
+            for (int i = 0; i < this.CodigoComercial.Length; i++)
+                _tmp[i] = this.CodigoComercial[i];
+            _tmp[li_indice] = lCodigo;
+            this.CodigoComercial = _tmp;
+            return li_indice + 1;
+        }
+
+        public bool dropCodigoType(int pindice)
+        {
+            int indice = -1;
+            CodigoType[] _tmp = new CodigoType[CodigoComercial.Count() - 1];
+            for (int i = 0; i < this.CodigoComercial.Count(); i++)
+            {
+                if (i != pindice)
+                    indice++;
+                if (i != pindice)
+                {
+                    _tmp[indice] = this.CodigoComercial[i];
+                }
+            }
+            this.CodigoComercial = _tmp;
+            return true;
+        }
+
+        public void addDescuento(decimal pDescuento, string pNaturalezaDescuento)
+        {
+            DescuentoType lDescuentoType = new DescuentoType();
+            lDescuentoType.MontoDescuento = pDescuento;
+            lDescuentoType.NaturalezaDescuento = pNaturalezaDescuento;
+
+            if (Descuento == null)
+            {
+                Descuento = new DescuentoType[0];
+            }
+
+            int li_indice = Descuento.Count();
+
+            DescuentoType[] _tmp = new DescuentoType[li_indice + 1];
+
+            for (int i = 0; i < Descuento.Count(); i++)
+                _tmp[i] = this.Descuento[i];
+
+
+            _tmp[li_indice] = lDescuentoType;
+            this.Descuento = _tmp;
+        }
+        
+        public int addImpuestoType(ImpuestoType plinea)
+        {
+            int li_indice = this.Impuesto.Length;
+            ImpuestoType[] _tmp = new ImpuestoType[li_indice + 1];
+            for (int i = 0; i < this.Impuesto.Length; i++)
+                _tmp[i] = this.Impuesto[i];
+            _tmp[li_indice] = plinea;
+            this.Impuesto = _tmp;
+            return li_indice + 1;
+        }
+
+        public int addImpuestoType2(string pCodigo, decimal pMonto, decimal pTarifa)
+        {
+            ImpuestoType lCodigo = new ImpuestoType();
+            lCodigo.Codigo = CodificaImpuestoTypeCodigo(pCodigo);
+            lCodigo.Monto = pMonto;
+            lCodigo.Tarifa = pTarifa;
+
+            int li_indice = Impuesto.Count();
+            ImpuestoType[] _tmp = new ImpuestoType[li_indice + 1];
+            for (int i = 0; i < this.Impuesto.Count(); i++)
+                _tmp[i] = this.Impuesto[i];
+            _tmp[li_indice] = lCodigo;
+            this.Impuesto = _tmp;
+            return li_indice + 1;
+        }
+
+        public bool dropImpuestoType(int pindice)
+        {
+            int indice = -1;
+            ImpuestoType[] _tmp = new ImpuestoType[Impuesto.Count() - 1];
+            for (int i = 0; i < this.Impuesto.Count(); i++)
+            {
+                if (i != pindice)
+                    indice++;
+                if (i != pindice)
+                {
+                    _tmp[indice] = this.Impuesto[i];
+                }
+            }
+            this.Impuesto = _tmp;
+            return true;
+        }
+
+        public CodigoTypeTipo CodificaCodigoTypeTipo(string pTipo)
+        {
+            // 01, 02, 03, 04 y 99
+            CodigoTypeTipo lTipo = CodigoTypeTipo.Item01;
+            if (pTipo == "01") { lTipo = CodigoTypeTipo.Item01; };
+            if (pTipo == "02") { lTipo = CodigoTypeTipo.Item02; };
+            if (pTipo == "03") { lTipo = CodigoTypeTipo.Item03; };
+            if (pTipo == "04") { lTipo = CodigoTypeTipo.Item04; };
+            if (pTipo == "99") { lTipo = CodigoTypeTipo.Item99; };
+
+            return lTipo ;
+        }
+
+        public ImpuestoTypeCodigo CodificaImpuestoTypeCodigo(string pImpuestoTipo)
+        {
+            ImpuestoTypeCodigo lCodigoTipo = ImpuestoTypeCodigo.Item01;
+            if (pImpuestoTipo == "01") { lCodigoTipo = ImpuestoTypeCodigo.Item01; };
+            if (pImpuestoTipo == "02") { lCodigoTipo = ImpuestoTypeCodigo.Item02; };
+            if (pImpuestoTipo == "03") { lCodigoTipo = ImpuestoTypeCodigo.Item03; };
+            if (pImpuestoTipo == "04") { lCodigoTipo = ImpuestoTypeCodigo.Item04; };
+            if (pImpuestoTipo == "05") { lCodigoTipo = ImpuestoTypeCodigo.Item05; };
+            if (pImpuestoTipo == "06") { lCodigoTipo = ImpuestoTypeCodigo.Item06; };
+            if (pImpuestoTipo == "07") { lCodigoTipo = ImpuestoTypeCodigo.Item07; };
+            if (pImpuestoTipo == "99") { lCodigoTipo = ImpuestoTypeCodigo.Item99; };
+
+            if (pImpuestoTipo == "08") { lCodigoTipo = ImpuestoTypeCodigo.Item08; ; };
+            if (pImpuestoTipo == "12") { lCodigoTipo = ImpuestoTypeCodigo.Item12; ; };
+            if (pImpuestoTipo == "99") { lCodigoTipo = ImpuestoTypeCodigo.Item99; ; };
+
+            return lCodigoTipo;
+        }
+
+        public void setUnidadMedida(string punidad) {
+            this.UnidadMedida = (UnidadMedidaType)Enum.Parse(typeof(UnidadMedidaType), punidad, true);
+        }
+    }
+}
