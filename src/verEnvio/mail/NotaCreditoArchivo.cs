@@ -427,6 +427,7 @@ namespace NotaCredito
             bool resultado = false;
             if(pCorreo.Length> 0) {
                 this.CorreoElectronico = pCorreo;
+                resultado = true;
             }
             return resultado;
         }

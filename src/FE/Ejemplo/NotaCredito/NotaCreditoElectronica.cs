@@ -239,7 +239,7 @@ namespace NotaCredito {
             {
                 if (!(i == pindice))
                     nuevoIndice++;
-                if (!(nuevoIndice == -1))
+                if (!(i == pindice))
                 {
                     tmparray[nuevoIndice] = this.DetalleServicio[i];
                 }
@@ -285,7 +285,7 @@ namespace NotaCredito {
             {
                 if (!(i == pindice))
                     nuevoIndice++;
-                if (!(nuevoIndice == -1))
+                if (!(i == pindice))
                 {
                     tmparray[nuevoIndice] = this.MedioPago[i];
                 }
