@@ -40,7 +40,7 @@ namespace LorveNor.Tests
             factura.addMedioPago(FacturaElectronica.FacturaElectronicaMedioPago.Item01);
             factura.addMedioPago2("04");
             factura.dropMedioPago(0);
-            factura.addOtrosCargos("04", " 3101999999 ", "Tercero S.A.", "  Flete  ", 0, 2500);
+            factura.addOtrosCargos("04", " 3101999999 ", "Tercero S.A.", "  Flete  ", 5, 2500);
             factura.AddInformacionReferencia("02", fechaReferencia, "A-1", "Corrige monto", "01");
             factura.AddInformacionReferencia("zz", fechaReferencia, "B-2", "Otro", "zz");
             factura.ResumenFactura.TotalComprobante = 60000;
@@ -53,9 +53,11 @@ namespace LorveNor.Tests
             Assert.Equal(new[] { "112340567" }, Valores(xml, ns, "Receptor", "Identificacion", "Numero"));
             Assert.Equal(new[] { "02" }, Valores(xml, ns, "CondicionVenta"));
             Assert.Equal(new[] { "Monitor", "Cable" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "Detalle"));
+            Assert.Equal(new[] { "1", "2" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "NumeroLinea"));
             Assert.Equal(new[] { "04" }, Valores(xml, ns, "MedioPago"));
             Assert.Equal(new[] { "3101999999" }, Valores(xml, ns, "OtrosCargos", "NumeroIdentidadTercero"));
             Assert.Equal(new[] { "Flete" }, Valores(xml, ns, "OtrosCargos", "Detalle"));
+            Assert.Equal(new[] { "5" }, Valores(xml, ns, "OtrosCargos", "Porcentaje"));
             Assert.Equal(new[] { "01", "99" }, Valores(xml, ns, "InformacionReferencia", "TipoDoc"));
             Assert.Equal(new[] { "02", "99" }, Valores(xml, ns, "InformacionReferencia", "Codigo"));
             Assert.Equal(new[] { "60000" }, Valores(xml, ns, "ResumenFactura", "TotalComprobante"));
@@ -80,7 +82,7 @@ namespace LorveNor.Tests
             tiquete.addMedioPago2("01");
             tiquete.addMedioPago(TiqueteElectronico.TiqueteElectronicoMedioPago.Item02);
             tiquete.dropMedioPago(1);
-            tiquete.addOtrosCargos("06", "", "", "", 0, 600);
+            tiquete.addOtrosCargos("06", "", "", "", 10, 600);
             tiquete.AddInformacionReferencia("01", fechaReferencia, "T-9", "Sustituye", "04");
             tiquete.ResumenFactura.TotalComprobante = 7260;
 
@@ -91,10 +93,12 @@ namespace LorveNor.Tests
             Assert.Equal(new[] { "Cliente de contado" }, Valores(xml, ns, "Receptor", "Nombre"));
             Assert.Equal(new[] { "01" }, Valores(xml, ns, "CondicionVenta"));
             Assert.Equal(new[] { "Queso", "Café" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "Detalle"));
+            Assert.Equal(new[] { "1", "2" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "NumeroLinea"));
             Assert.Equal(new[] { "kg", "Unid" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "UnidadMedida"));
             Assert.Equal(new[] { "03" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "Impuesto", "CodigoTarifa"));
             Assert.Equal(new[] { "01" }, Valores(xml, ns, "MedioPago"));
             Assert.Equal(new[] { "Impuesto de Servicio 10 %" }, Valores(xml, ns, "OtrosCargos", "Detalle"));
+            Assert.Equal(new[] { "10" }, Valores(xml, ns, "OtrosCargos", "Porcentaje"));
             Assert.Equal(new[] { "04" }, Valores(xml, ns, "InformacionReferencia", "TipoDoc"));
             Assert.Equal(new[] { "7260" }, Valores(xml, ns, "ResumenFactura", "TotalComprobante"));
         }
@@ -110,12 +114,12 @@ namespace LorveNor.Tests
             factura.Receptor.Nombre = "Fresh Imports LLC";
             factura.Receptor.IdentificacionExtranjero = "US-55-1234567";
             factura.CondicionVenta = factura.CodificaCondicionVenta("02");
+            factura.getNewLineaDetalle().Detalle = "Piña";
             factura.addLineaFactura("0803", "04", "0803900000000", 1200, "kg", "Banano", 1, 1200, 0, "",
                                     1200, "01", 0, 0, 1200, "01");
-            factura.getNewLineaDetalle().Detalle = "Piña";
-            factura.dropLineaFactura(1);
+            factura.dropLineaFactura(0);
             factura.addMedioPago2("04");
-            factura.addOtrosCargos("05", "3101999999", "Naviera", "", 0, 150);
+            factura.addOtrosCargos("05", "3101999999", "Naviera", "", 12.5m, 150);
             factura.AddInformacionReferencia("04", fechaReferencia, "E-7", "Referencia", "09");
             factura.ResumenFactura.TotalComprobante = 1350;
 
@@ -128,6 +132,7 @@ namespace LorveNor.Tests
             Assert.Equal(new[] { "1" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "NumeroLinea"));
             Assert.Equal(new[] { "04" }, Valores(xml, ns, "MedioPago"));
             Assert.Equal(new[] { "Costos de Exportación" }, Valores(xml, ns, "OtrosCargos", "Detalle"));
+            Assert.Equal(new[] { "12.5" }, Valores(xml, ns, "OtrosCargos", "Porcentaje"));
             Assert.Equal(new[] { "99" }, Valores(xml, ns, "InformacionReferencia", "TipoDoc"));
             Assert.Equal(new[] { "1350" }, Valores(xml, ns, "ResumenFactura", "TotalComprobante"));
         }
@@ -160,7 +165,7 @@ namespace LorveNor.Tests
             Assert.Equal(new[] { "Comercializadora S.A." }, Valores(xml, ns, "Receptor", "Nombre"));
             Assert.Equal(new[] { "99" }, Valores(xml, ns, "CondicionVenta"));
             Assert.Equal(new[] { "Acarreo", "Bodegaje" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "Detalle"));
-            Assert.Equal(new[] { "1", "3" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "NumeroLinea"));
+            Assert.Equal(new[] { "1", "2" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "NumeroLinea"));
             Assert.Equal(new[] { "01", "99" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "CodigoComercial", "Tipo"));
             Assert.Equal(new[] { "01", "12" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "Impuesto", "Codigo"));
             Assert.Equal(new[] { "08" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "Impuesto", "CodigoTarifa"));
@@ -181,7 +186,7 @@ namespace LorveNor.Tests
             nota.Emisor.Nombre = "Servicios Informáticos S.A.";
             nota.Receptor.Nombre = "Ana Mora";
             nota.Receptor.addCorreo("ana@correo.cr");
-            nota.setCondicionVenta("Item02");
+            nota.setCondicionVenta("02");
             foreach (string detalle in new[] { "Teclado", "Mouse", "Monitor" })
                 nota.getNewLineaDetalle().Detalle = detalle;
             nota.dropLineaNotaCredito(1);
@@ -190,7 +195,7 @@ namespace LorveNor.Tests
             nota.addMedioPago(NotaCredito.NotaCreditoElectronicaMedioPago.Item02);
             nota.addMedioPago2("05");
             nota.dropMedioPago(1);
-            nota.addOtrosCargos("02", "", "", "", 0, 100);
+            nota.addOtrosCargos("02", "", "", "", 1, 100);
             nota.AddInformacionReferencia("01", fechaReferencia, "50610112600310112345600100001010000000099100000001", "Anula factura", "01");
             nota.ResumenFactura.TotalComprobante = -100;
 
@@ -203,6 +208,7 @@ namespace LorveNor.Tests
             Assert.Equal(new[] { "Teclado", "Monitor", "" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "Detalle"));
             Assert.Equal(new[] { "01", "05" }, Valores(xml, ns, "MedioPago"));
             Assert.Equal(new[] { "Timbre de la Cruz Roja" }, Valores(xml, ns, "OtrosCargos", "Detalle"));
+            Assert.Equal(new[] { "1" }, Valores(xml, ns, "OtrosCargos", "Porcentaje"));
             Assert.Equal(new[] { "Anula factura" }, Valores(xml, ns, "InformacionReferencia", "Razon"));
             Assert.Equal(new[] { "-100" }, Valores(xml, ns, "ResumenFactura", "TotalComprobante"));
         }
@@ -216,7 +222,7 @@ namespace LorveNor.Tests
             nota.NumeroConsecutivo = "00100001020000000001";
             nota.Emisor.Nombre = "Servicios Informáticos S.A.";
             nota.Receptor.Nombre = "Ana Mora";
-            nota.CondicionVenta = nota.CodificaCondicionVenta("06");
+            nota.setCondicionVenta("06");
             NotaDebito.NotaDebitoElectronicaLineaDetalle linea = nota.getNewLineaDetalle();
             linea.Detalle = "Intereses moratorios";
             linea.UnidadMedida = nota.CodificaUnidadMedidaType("d");
@@ -241,6 +247,7 @@ namespace LorveNor.Tests
             Assert.Equal(new[] { "Intereses moratorios" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "Detalle"));
             Assert.Equal(new[] { "d" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "UnidadMedida"));
             Assert.Equal(new[] { "130" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "Impuesto", "Monto"));
+            Assert.Equal(new[] { "13" }, Valores(xml, ns, "DetalleServicio", "LineaDetalle", "Impuesto", "Tarifa"));
             Assert.Equal(new[] { "04" }, Valores(xml, ns, "MedioPago"));
             Assert.Equal(new[] { "02" }, Valores(xml, ns, "InformacionReferencia", "Codigo"));
             Assert.Equal(new[] { "1130" }, Valores(xml, ns, "ResumenFactura", "TotalComprobante"));

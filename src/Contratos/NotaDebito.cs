@@ -202,6 +202,7 @@ namespace NotaDebito
             lCodigo.Codigo = CodificaImpuestoTypeCodigo(pCodigo);
             lCodigo.Monto = pMonto;
             lCodigo.Tarifa = pTarifa;
+            lCodigo.TarifaSpecified = true;
 
             int li_indice = Impuesto.Count();
             ImpuestoType[] _tmp = new ImpuestoType[li_indice + 1];

@@ -254,6 +254,7 @@ namespace FacturaElectronicaExportacion {
                 if (i != pindice) {
                     contasigna++;
                     myarray[contasigna] = DetalleServicio[i];
+                    myarray[contasigna].NumeroLinea = (contasigna + 1).ToString();
                 }
             }
             DetalleServicio = myarray;
@@ -520,6 +521,7 @@ namespace FacturaElectronicaExportacion {
             }
             if (pPorcentaje != 0) {
                 newCargo.Porcentaje = pPorcentaje;
+                newCargo.PorcentajeSpecified = true;
             }
             newCargo.MontoCargo = pMontoCargo;
             if (this.OtrosCargos == null) {

@@ -256,6 +256,7 @@ namespace FacturaElectronicaCompra {
         if (i!=pindice) contador=contador+1;
         if (i!=pindice) {
           linea[contador]=this.DetalleServicio[i];
+          linea[contador].NumeroLinea = (contador+1).ToString();
         }
 
       }

@@ -348,6 +348,7 @@ namespace NotaCredito {
             if (pPorcentaje != 0)
             {
                 elOtroCargo.Porcentaje = pPorcentaje;
+                elOtroCargo.PorcentajeSpecified = true;
             }
             elOtroCargo.MontoCargo = pMontoCargo;
             if (this.OtrosCargos == null) {
@@ -556,7 +557,7 @@ namespace NotaCredito {
         }
         public void setCondicionVenta(string pCondicionVenta)
         {
-            this.CondicionVenta = (NotaCreditoElectronicaCondicionVenta) System.Enum.Parse(typeof(NotaCreditoElectronicaCondicionVenta), pCondicionVenta, true);
+            this.CondicionVenta = CodificaCondicionVenta(pCondicionVenta);
         }
 
    public void AddInformacionReferencia(string pRefCodigo, System.DateTime pRefFechaEmision, string pRefNumero, string pRefRazon, string pRefTipoDoc)

@@ -258,6 +258,7 @@ namespace TiqueteElectronico {
                     counter++;
                 if (counter != -1 && I != pindice) {
                     t[counter] = DetalleServicio[I];
+                    t[counter].NumeroLinea = (counter + 1).ToString();
                 }
             }
             DetalleServicio = t;
@@ -348,6 +349,7 @@ namespace TiqueteElectronico {
 
             if (pPorcentaje != 0) {
                 pOtrosCargos.Porcentaje = pPorcentaje;
+                pOtrosCargos.PorcentajeSpecified = true;
             }
             pOtrosCargos.MontoCargo = pMontoCargo;
 

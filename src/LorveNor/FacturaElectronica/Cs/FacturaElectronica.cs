@@ -284,6 +284,7 @@ namespace FacturaElectronica {
                 if (i != pindice) {
                     indice++;
                     vetorLineas[indice] = DetalleServicio[i];
+                    vetorLineas[indice].NumeroLinea = (indice + 1).ToString();
                 }
             }
             DetalleServicio = vetorLineas;
@@ -583,6 +584,7 @@ namespace FacturaElectronica {
 
             if (pPorcentaje != 0) {
                 pOtroCargo.Porcentaje = pPorcentaje;
+                pOtroCargo.PorcentajeSpecified = true;
             }
             pOtroCargo.MontoCargo = pMontoCargo;
 

@@ -583,7 +583,7 @@ namespace NotaDebito {
             return tipo;
         }
         public void setCondicionVenta(string pCondicionVenta) {
-            this.CondicionVenta = (NotaDebitoElectronicaCondicionVenta)System.Enum.Parse(typeof(NotaDebitoElectronicaCondicionVenta), pCondicionVenta, true);
+            this.CondicionVenta = CodificaCondicionVenta(pCondicionVenta);
         }
     }
 }
