@@ -1,6 +1,4 @@
-using Newtonsoft.Json.Linq;
 using RestSharp;
-using System;
 
 namespace LorveNor
 {

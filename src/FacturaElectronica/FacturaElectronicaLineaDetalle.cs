@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using System.ComponentModel;
-using System.Diagnostics;
-using System.Xml.Serialization;
 
 
 namespace FacturaElectronica

@@ -1,8 +1,3 @@
-using System;
-using System.CodeDom.Compiler;
-using System.Diagnostics;
-using System.Xml.Serialization;
-
 namespace FacturaElectronica
 {
 

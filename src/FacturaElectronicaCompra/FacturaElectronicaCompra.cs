@@ -1,6 +1,5 @@
 namespace FacturaElectronicaCompra {
   using System.Linq;
-  using System.Xml.Serialization;
 
   [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
   [System.SerializableAttribute()]

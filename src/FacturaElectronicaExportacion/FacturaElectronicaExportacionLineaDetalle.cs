@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Xml.Serialization;
 
 
 namespace FacturaElectronicaExportacion {

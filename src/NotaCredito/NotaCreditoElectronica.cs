@@ -1,6 +1,5 @@
 namespace NotaCredito {
     using System.Linq;
-    using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]

@@ -1,10 +1,5 @@
 using System;
 using System.Linq;
-using System.Security.Cryptography.X509Certificates;
-using System.Security.Cryptography.Xml;
-using System.Xml;
-using System.Xml.Serialization;
-using System.Xml.XPath;
 
 
 namespace NotaCredito

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace TiqueteElectronico {
-    using System.Xml.Serialization;
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]

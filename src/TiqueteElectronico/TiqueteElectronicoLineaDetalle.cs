@@ -2,7 +2,6 @@
 
 namespace TiqueteElectronico {
     using System.Linq;
-    using System.Xml.Serialization;
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
