@@ -485,8 +485,7 @@ namespace FacturaElectronica {
         }
 
         public FacturaElectronicaInformacionReferenciaCodigo CodificaInformacionReferenciaCodigo(string pCodigo) {
-            FacturaElectronicaInformacionReferenciaCodigo tipoInformacionReferenciaCodigo = FacturaElectronicaInformacionReferenciaCodigo.Item01;
-            tipoInformacionReferenciaCodigo = FacturaElectronicaInformacionReferenciaCodigo.Item99;
+            FacturaElectronicaInformacionReferenciaCodigo tipoInformacionReferenciaCodigo = FacturaElectronicaInformacionReferenciaCodigo.Item99;
        
             if (pCodigo == "01") {
                 tipoInformacionReferenciaCodigo = FacturaElectronicaInformacionReferenciaCodigo.Item01;
@@ -515,8 +514,7 @@ namespace FacturaElectronica {
         }
 
         public FacturaElectronicaInformacionReferenciaTipoDoc CodificaInformacionReferenciaTipoDoc(string pCodigo) {
-            FacturaElectronicaInformacionReferenciaTipoDoc tipoInformacionReferenciaTipoDoc = FacturaElectronicaInformacionReferenciaTipoDoc.Item01;
-            tipoInformacionReferenciaTipoDoc = FacturaElectronicaInformacionReferenciaTipoDoc.Item99;
+            FacturaElectronicaInformacionReferenciaTipoDoc tipoInformacionReferenciaTipoDoc = FacturaElectronicaInformacionReferenciaTipoDoc.Item99;
 
             if (pCodigo == "01")  {
                 tipoInformacionReferenciaTipoDoc = FacturaElectronicaInformacionReferenciaTipoDoc.Item01;
@@ -601,8 +599,7 @@ namespace FacturaElectronica {
         }
 
         public OtrosCargosTypeTipoDocumento CodificaOtrosCargosTipoDocumento(string pTipoDocumento) {
-            OtrosCargosTypeTipoDocumento tipoOtrosCargosTipoDocumento = OtrosCargosTypeTipoDocumento.Item01;
-            tipoOtrosCargosTipoDocumento = OtrosCargosTypeTipoDocumento.Item99;
+            OtrosCargosTypeTipoDocumento tipoOtrosCargosTipoDocumento = OtrosCargosTypeTipoDocumento.Item99;
 
             if (pTipoDocumento == "01") {
                 tipoOtrosCargosTipoDocumento = OtrosCargosTypeTipoDocumento.Item01;

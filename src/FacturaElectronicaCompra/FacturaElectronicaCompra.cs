@@ -447,8 +447,7 @@ namespace FacturaElectronicaCompra {
     }
 
     public FacturaElectronicaCompraInformacionReferenciaCodigo CodificaInformacionReferenciaCodigo(string pCodigo) {
-      FacturaElectronicaCompraInformacionReferenciaCodigo resultado = FacturaElectronicaCompraInformacionReferenciaCodigo.Item01;
-      resultado = FacturaElectronicaCompraInformacionReferenciaCodigo.Item99;
+      FacturaElectronicaCompraInformacionReferenciaCodigo resultado = FacturaElectronicaCompraInformacionReferenciaCodigo.Item99;
       if (pCodigo == "01") resultado = FacturaElectronicaCompraInformacionReferenciaCodigo.Item01;
       if (pCodigo == "02") resultado = FacturaElectronicaCompraInformacionReferenciaCodigo.Item02;
       if (pCodigo == "03") resultado = FacturaElectronicaCompraInformacionReferenciaCodigo.Item03;
@@ -460,8 +459,7 @@ namespace FacturaElectronicaCompra {
     }
 
     public FacturaElectronicaCompraInformacionReferenciaTipoDoc CodificaInformacionReferenciaTipoDoc(string pCodigo) {
-      FacturaElectronicaCompraInformacionReferenciaTipoDoc resultado = FacturaElectronicaCompraInformacionReferenciaTipoDoc.Item01;
-      resultado = FacturaElectronicaCompraInformacionReferenciaTipoDoc.Item99;
+      FacturaElectronicaCompraInformacionReferenciaTipoDoc resultado = FacturaElectronicaCompraInformacionReferenciaTipoDoc.Item99;
       if (pCodigo == "01") resultado = FacturaElectronicaCompraInformacionReferenciaTipoDoc.Item01;
       if (pCodigo == "02") resultado = FacturaElectronicaCompraInformacionReferenciaTipoDoc.Item02;
       if (pCodigo == "03") resultado = FacturaElectronicaCompraInformacionReferenciaTipoDoc.Item03;

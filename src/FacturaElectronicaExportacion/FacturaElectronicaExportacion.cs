@@ -451,8 +451,7 @@ namespace FacturaElectronicaExportacion {
         }
 
         public FacturaElectronicaExportacionInformacionReferenciaCodigo CodificaInformacionReferenciaCodigo(string pCodigo) {
-            FacturaElectronicaExportacionInformacionReferenciaCodigo lResult = FacturaElectronicaExportacionInformacionReferenciaCodigo.Item01;
-            lResult = FacturaElectronicaExportacionInformacionReferenciaCodigo.Item99;
+            FacturaElectronicaExportacionInformacionReferenciaCodigo lResult = FacturaElectronicaExportacionInformacionReferenciaCodigo.Item99;
             if (pCodigo == "01") { lResult = FacturaElectronicaExportacionInformacionReferenciaCodigo.Item01; }
             if (pCodigo == "02") { lResult = FacturaElectronicaExportacionInformacionReferenciaCodigo.Item02; }
             if (pCodigo == "03") { lResult = FacturaElectronicaExportacionInformacionReferenciaCodigo.Item03; }
@@ -463,8 +462,7 @@ namespace FacturaElectronicaExportacion {
         }
 
         public FacturaElectronicaExportacionInformacionReferenciaTipoDoc CodificaInformacionReferenciaTipoDoc(string pCodigo) {
-            FacturaElectronicaExportacionInformacionReferenciaTipoDoc lResult = FacturaElectronicaExportacionInformacionReferenciaTipoDoc.Item01;
-            lResult = FacturaElectronicaExportacionInformacionReferenciaTipoDoc.Item99;
+            FacturaElectronicaExportacionInformacionReferenciaTipoDoc lResult = FacturaElectronicaExportacionInformacionReferenciaTipoDoc.Item99;
             if (pCodigo == "01") { lResult = FacturaElectronicaExportacionInformacionReferenciaTipoDoc.Item01; }
             if (pCodigo == "02") { lResult = FacturaElectronicaExportacionInformacionReferenciaTipoDoc.Item02; }
             if (pCodigo == "03") { lResult = FacturaElectronicaExportacionInformacionReferenciaTipoDoc.Item03; }
@@ -537,8 +535,7 @@ namespace FacturaElectronicaExportacion {
         }
 
         public OtrosCargosTypeTipoDocumento CodificaOtrosCargosTipoDocumento(string pTipoDocumento) {
-            OtrosCargosTypeTipoDocumento result = OtrosCargosTypeTipoDocumento.Item01;
-            result = OtrosCargosTypeTipoDocumento.Item99;
+            OtrosCargosTypeTipoDocumento result = OtrosCargosTypeTipoDocumento.Item99;
             if (pTipoDocumento == "01") { result = OtrosCargosTypeTipoDocumento.Item01; }
             if (pTipoDocumento == "02") { result = OtrosCargosTypeTipoDocumento.Item02; }
             if (pTipoDocumento == "03") { result = OtrosCargosTypeTipoDocumento.Item03; }

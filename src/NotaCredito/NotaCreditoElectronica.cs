@@ -204,7 +204,7 @@ namespace NotaCredito {
         {
             int  cantidadFilas = this.DetalleServicio.Count();
             NotaCreditoElectronicaLineaDetalle[] miarray = new NotaCreditoElectronicaLineaDetalle[cantidadFilas + 1];
-            for (int i = 0; (i < this.DetalleServicio.Count()); i = (i + 1))
+            for (int i = 0; i < this.DetalleServicio.Count(); i++)
             {
                 miarray[i] = this.DetalleServicio[i];
             }
@@ -236,9 +236,9 @@ namespace NotaCredito {
             NotaCreditoElectronicaLineaDetalle[] tmparray = new NotaCreditoElectronicaLineaDetalle[this.DetalleServicio.Count() - 1];
             for (int i = 0; i < this.DetalleServicio.Count(); i++)
             {
-                if (!(i == pindice))
+                if (i != pindice)
                     nuevoIndice++;
-                if (!(i == pindice))
+                if (i != pindice)
                 {
                     tmparray[nuevoIndice] = this.DetalleServicio[i];
                 }
@@ -251,7 +251,7 @@ namespace NotaCredito {
         {
             int cantidadFilas = this.MedioPago.Count();
             NotaCreditoElectronicaMedioPago[] miarray = new NotaCreditoElectronicaMedioPago[cantidadFilas + 1];
-            for (int i = 0; (i < this.MedioPago.Count()); i = (i + 1))
+            for (int i = 0; i < this.MedioPago.Count(); i++)
             {
                 miarray[i] = this.MedioPago[i];
             }
@@ -265,7 +265,7 @@ namespace NotaCredito {
             int cantidadFilas = this.MedioPago.Count();
             NotaCreditoElectronicaMedioPago elMedioPago = CodificaMedioPago(pMedioPago);
             NotaCreditoElectronicaMedioPago[] miarray = new NotaCreditoElectronicaMedioPago[cantidadFilas + 1];
-            for (int i = 0; (i < this.MedioPago.Count()); i = (i + 1))
+            for (int i = 0; i < this.MedioPago.Count(); i++)
             {
                 miarray[i] = this.MedioPago[i];
             }
@@ -282,9 +282,9 @@ namespace NotaCredito {
             NotaCreditoElectronicaMedioPago[] tmparray = new NotaCreditoElectronicaMedioPago[this.MedioPago.Count() - 1];
             for (int i = 0; i < this.MedioPago.Count(); i++)
             {
-                if (!(i == pindice))
+                if (i != pindice)
                     nuevoIndice++;
-                if (!(i == pindice))
+                if (i != pindice)
                 {
                     tmparray[nuevoIndice] = this.MedioPago[i];
                 }
@@ -355,7 +355,7 @@ namespace NotaCredito {
             }
             int cantidadFilas = this.OtrosCargos.Count();
             OtrosCargosType[] miarray = new OtrosCargosType[cantidadFilas + 1];
-            for (int i = 0; (i < this.OtrosCargos.Count()); i = (i + 1))
+            for (int i = 0; i < this.OtrosCargos.Count(); i++)
             {
                 miarray[i] = this.OtrosCargos[i];
             }
@@ -367,8 +367,7 @@ namespace NotaCredito {
         public OtrosCargosTypeTipoDocumento CodificaOtrosCargosTipoDocumento(string pTipoDocumento)
         {
 
-            OtrosCargosTypeTipoDocumento pOut = OtrosCargosTypeTipoDocumento.Item01;
-            pOut = OtrosCargosTypeTipoDocumento.Item99;
+            OtrosCargosTypeTipoDocumento pOut = OtrosCargosTypeTipoDocumento.Item99;
             if (pTipoDocumento == "01")
             {
                 pOut = OtrosCargosTypeTipoDocumento.Item01;
@@ -573,7 +572,7 @@ namespace NotaCredito {
 
     NotaCreditoElectronicaInformacionReferencia[] miarray = new NotaCreditoElectronicaInformacionReferencia[cantidadFilas + 1];
 
-    for (int i = 0; (i < this.InformacionReferencia.Count()); i = (i + 1))
+    for (int i = 0; i < this.InformacionReferencia.Count(); i++)
     {
       miarray[i] = this.InformacionReferencia[i];
     }
@@ -585,8 +584,7 @@ namespace NotaCredito {
 public NotaCreditoElectronicaInformacionReferenciaCodigo CodificaInformacionReferenciaCodigo(string pCodigo)
   {
 
-      NotaCreditoElectronicaInformacionReferenciaCodigo pOut = NotaCreditoElectronicaInformacionReferenciaCodigo.Item01;
-      pOut = NotaCreditoElectronicaInformacionReferenciaCodigo.Item99;
+      NotaCreditoElectronicaInformacionReferenciaCodigo pOut = NotaCreditoElectronicaInformacionReferenciaCodigo.Item99;
       if (pCodigo == "01")
       {
           pOut = NotaCreditoElectronicaInformacionReferenciaCodigo.Item01;
@@ -616,8 +614,7 @@ public NotaCreditoElectronicaInformacionReferenciaCodigo CodificaInformacionRefe
 public NotaCreditoElectronicaInformacionReferenciaTipoDoc CodificaInformacionReferenciaTipoDoc(string pCodigo)
   {
 
-          NotaCreditoElectronicaInformacionReferenciaTipoDoc pOut = NotaCreditoElectronicaInformacionReferenciaTipoDoc.Item01;
-          pOut = NotaCreditoElectronicaInformacionReferenciaTipoDoc.Item99;
+          NotaCreditoElectronicaInformacionReferenciaTipoDoc pOut = NotaCreditoElectronicaInformacionReferenciaTipoDoc.Item99;
           if (pCodigo == "01")
           {
               pOut = NotaCreditoElectronicaInformacionReferenciaTipoDoc.Item01;

@@ -103,16 +103,16 @@ namespace NotaDebito
 
         public NotaDebitoElectronicaLineaDetalle()
         {
-            this.Cantidad = new decimal(((int)(1)));
+            this.Cantidad = 1;
             this.CodigoComercial = new CodigoType[0];
             this.Codigo = "";
             this.Detalle = "";
             this.Impuesto = new ImpuestoType[0];
-            this.MontoTotal = new decimal(((int)(0)));
-            this.MontoTotalLinea = new decimal(((int)(0)));
+            this.MontoTotal = 0;
+            this.MontoTotalLinea = 0;
             this.NumeroLinea = "01";
-            this.PrecioUnitario = new decimal(((int)(0)));
-            this.SubTotal = new decimal(((int)(0)));
+            this.PrecioUnitario = 0;
+            this.SubTotal = 0;
             this.UnidadMedida = UnidadMedidaType.Unid;
             this.UnidadMedidaComercial = "";
         }
@@ -233,11 +233,11 @@ namespace NotaDebito
         {
             // 01, 02, 03, 04 y 99
             CodigoTypeTipo lTipo = CodigoTypeTipo.Item01;
-            if (pTipo == "01") { lTipo = CodigoTypeTipo.Item01; };
-            if (pTipo == "02") { lTipo = CodigoTypeTipo.Item02; };
-            if (pTipo == "03") { lTipo = CodigoTypeTipo.Item03; };
-            if (pTipo == "04") { lTipo = CodigoTypeTipo.Item04; };
-            if (pTipo == "99") { lTipo = CodigoTypeTipo.Item99; };
+            if (pTipo == "01") { lTipo = CodigoTypeTipo.Item01; }
+            if (pTipo == "02") { lTipo = CodigoTypeTipo.Item02; }
+            if (pTipo == "03") { lTipo = CodigoTypeTipo.Item03; }
+            if (pTipo == "04") { lTipo = CodigoTypeTipo.Item04; }
+            if (pTipo == "99") { lTipo = CodigoTypeTipo.Item99; }
 
             return lTipo ;
         }
@@ -245,18 +245,18 @@ namespace NotaDebito
         public ImpuestoTypeCodigo CodificaImpuestoTypeCodigo(string pImpuestoTipo)
         {
             ImpuestoTypeCodigo lCodigoTipo = ImpuestoTypeCodigo.Item01;
-            if (pImpuestoTipo == "01") { lCodigoTipo = ImpuestoTypeCodigo.Item01; };
-            if (pImpuestoTipo == "02") { lCodigoTipo = ImpuestoTypeCodigo.Item02; };
-            if (pImpuestoTipo == "03") { lCodigoTipo = ImpuestoTypeCodigo.Item03; };
-            if (pImpuestoTipo == "04") { lCodigoTipo = ImpuestoTypeCodigo.Item04; };
-            if (pImpuestoTipo == "05") { lCodigoTipo = ImpuestoTypeCodigo.Item05; };
-            if (pImpuestoTipo == "06") { lCodigoTipo = ImpuestoTypeCodigo.Item06; };
-            if (pImpuestoTipo == "07") { lCodigoTipo = ImpuestoTypeCodigo.Item07; };
-            if (pImpuestoTipo == "99") { lCodigoTipo = ImpuestoTypeCodigo.Item99; };
+            if (pImpuestoTipo == "01") { lCodigoTipo = ImpuestoTypeCodigo.Item01; }
+            if (pImpuestoTipo == "02") { lCodigoTipo = ImpuestoTypeCodigo.Item02; }
+            if (pImpuestoTipo == "03") { lCodigoTipo = ImpuestoTypeCodigo.Item03; }
+            if (pImpuestoTipo == "04") { lCodigoTipo = ImpuestoTypeCodigo.Item04; }
+            if (pImpuestoTipo == "05") { lCodigoTipo = ImpuestoTypeCodigo.Item05; }
+            if (pImpuestoTipo == "06") { lCodigoTipo = ImpuestoTypeCodigo.Item06; }
+            if (pImpuestoTipo == "07") { lCodigoTipo = ImpuestoTypeCodigo.Item07; }
+            if (pImpuestoTipo == "99") { lCodigoTipo = ImpuestoTypeCodigo.Item99; }
 
-            if (pImpuestoTipo == "08") { lCodigoTipo = ImpuestoTypeCodigo.Item08; ; };
-            if (pImpuestoTipo == "12") { lCodigoTipo = ImpuestoTypeCodigo.Item12; ; };
-            if (pImpuestoTipo == "99") { lCodigoTipo = ImpuestoTypeCodigo.Item99; ; };
+            if (pImpuestoTipo == "08") { lCodigoTipo = ImpuestoTypeCodigo.Item08; }
+            if (pImpuestoTipo == "12") { lCodigoTipo = ImpuestoTypeCodigo.Item12; }
+            if (pImpuestoTipo == "99") { lCodigoTipo = ImpuestoTypeCodigo.Item99; }
 
             return lCodigoTipo;
         }

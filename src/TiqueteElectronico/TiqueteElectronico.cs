@@ -367,8 +367,7 @@ namespace TiqueteElectronico {
         }
 
         public OtrosCargosTypeTipoDocumento CodificaOtrosCargosTipoDocumento(string pTipoDocumento) {
-            OtrosCargosTypeTipoDocumento pResultado = OtrosCargosTypeTipoDocumento.Item01;
-            pResultado = OtrosCargosTypeTipoDocumento.Item99;
+            OtrosCargosTypeTipoDocumento pResultado = OtrosCargosTypeTipoDocumento.Item99;
             if (pTipoDocumento == "01") {
                 pResultado = OtrosCargosTypeTipoDocumento.Item01;
             }
@@ -722,8 +721,7 @@ namespace TiqueteElectronico {
         }
 
         public TiqueteElectronicoInformacionReferenciaCodigo CodificaInformacionReferenciaCodigo(string pCodigo) {
-            TiqueteElectronicoInformacionReferenciaCodigo vResultado = TiqueteElectronicoInformacionReferenciaCodigo.Item01;
-            vResultado = TiqueteElectronicoInformacionReferenciaCodigo.Item99;
+            TiqueteElectronicoInformacionReferenciaCodigo vResultado = TiqueteElectronicoInformacionReferenciaCodigo.Item99;
             if (pCodigo == "01") {
                 vResultado = TiqueteElectronicoInformacionReferenciaCodigo.Item01;
             }
@@ -746,8 +744,7 @@ namespace TiqueteElectronico {
         }
 
         public TiqueteElectronicoInformacionReferenciaTipoDoc CodificaInformacionReferenciaTipoDoc(string pCodigo) {
-            TiqueteElectronicoInformacionReferenciaTipoDoc vResultado = TiqueteElectronicoInformacionReferenciaTipoDoc.Item01;
-            vResultado = TiqueteElectronicoInformacionReferenciaTipoDoc.Item99;
+            TiqueteElectronicoInformacionReferenciaTipoDoc vResultado = TiqueteElectronicoInformacionReferenciaTipoDoc.Item99;
             if (pCodigo == "01") {
                 vResultado = TiqueteElectronicoInformacionReferenciaTipoDoc.Item01;
             }

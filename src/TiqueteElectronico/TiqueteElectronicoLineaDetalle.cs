@@ -273,7 +273,7 @@ namespace TiqueteElectronico {
             CodigoType[] newCodigo = new CodigoType[CodigoComercial.Count() - 1];
             for (int f = 0; f < CodigoComercial.Count(); f++)
             {
-                if (!(f == pindice))
+                if (f != pindice)
                     cont++;
                 if (cont != -1 && f != pindice)
                 {
@@ -425,7 +425,7 @@ namespace TiqueteElectronico {
             ImpuestoType[] newImpuesto = new ImpuestoType[System.Math.Max(Impuesto.Count() - 1, 0)];
             for (int f = 0; f < Impuesto.Count(); f++)
             {
-                if (!(f == pindice)) cont++;
+                if (f != pindice) cont++;
                 if (cont != -1 && f != pindice)
                 {
                     newImpuesto[cont] = Impuesto[f];
