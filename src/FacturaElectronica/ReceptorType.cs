@@ -159,20 +159,20 @@ namespace FacturaElectronica
         public bool addFax(string pCodigoPais, string pTelefono)
         {
             bool resultado = false;
-            int miINT = 0;
-            bool esNumericoPais = int.TryParse(pCodigoPais, out miINT);
+            int pais = 0;
+            bool esNumericoPais = int.TryParse(pCodigoPais, out pais);
             if (!esNumericoPais)
             {
-                miINT = 0;
+                pais = 0;
             }
-            int miINT2 = 0;
-            bool esNumericoTelefono = int.TryParse(pTelefono, out miINT2);
+            int telefono = 0;
+            bool esNumericoTelefono = int.TryParse(pTelefono, out telefono);
             if (!esNumericoTelefono)
             {
-                miINT2 = 0;
+                telefono = 0;
             }
             // si los dos valores son no nulos
-            if ((miINT != 0) & (miINT2 != 0))
+            if ((pais != 0) & (telefono != 0))
             {
                 Fax = new TelefonoType();
                 Fax.CodigoPais = pCodigoPais;
@@ -184,21 +184,21 @@ namespace FacturaElectronica
         public bool addTelefono(string pCodigoPais, string pTelefono)
         {
             bool resultado = false;
-            int miINT = 0;
-            bool esNumericoPais = int.TryParse(pCodigoPais, out miINT);
+            int pais = 0;
+            bool esNumericoPais = int.TryParse(pCodigoPais, out pais);
             if (!esNumericoPais)
             {
-                miINT = 0;
+                pais = 0;
             }
 
-            int miINT2 = 0;
-            bool esNumericoTelefono = int.TryParse(pTelefono, out miINT2);
+            int telefono = 0;
+            bool esNumericoTelefono = int.TryParse(pTelefono, out telefono);
             if (!esNumericoTelefono)
             {
-                miINT2 = 0;
+                telefono = 0;
             }
             // si los dos valores son no nulos
-            if ((miINT != 0) & (miINT2 != 0))
+            if ((pais != 0) & (telefono != 0))
             {
                 Telefono = new TelefonoType();
                 Telefono.CodigoPais = pCodigoPais;

@@ -104,13 +104,13 @@ public void Inicializa()
 
 public bool addFax(string pCodigoPais, string pTelefono){
 	bool procesado=false;
-	int x=0;
-	bool convertido=int.TryParse(pCodigoPais, out x);
-	if (!(convertido)) {x=0;}
-	int z=0;
-	bool convertido2=int.TryParse(pTelefono, out z);
-	if (!(convertido2)) {z=0;}
-	if ((x!=0) && (z!=0)){
+	int pais=0;
+	bool esNumericoPais=int.TryParse(pCodigoPais, out pais);
+	if (!esNumericoPais) {pais=0;}
+	int telefono=0;
+	bool esNumericoTelefono=int.TryParse(pTelefono, out telefono);
+	if (!esNumericoTelefono) {telefono=0;}
+	if ((pais!=0) && (telefono!=0)){
 		Fax = new TelefonoType();
 		Fax.CodigoPais = pCodigoPais;
 		Fax.NumTelefono = pTelefono;
@@ -121,13 +121,13 @@ public bool addFax(string pCodigoPais, string pTelefono){
 
 public bool addTelefono(string pCodigoPais, string pTelefono){
 	bool procesado=false;
-	int x=0;
-	bool convertido=int.TryParse(pCodigoPais, out x);
-	if (!(convertido)) {x=0;}
-	int z=0;
-	bool convertido2=int.TryParse(pTelefono, out z);
-	if (!(convertido2)) {z=0;}
-	if ((x!=0) && (z!=0)){
+	int pais=0;
+	bool esNumericoPais=int.TryParse(pCodigoPais, out pais);
+	if (!esNumericoPais) {pais=0;}
+	int telefono=0;
+	bool esNumericoTelefono=int.TryParse(pTelefono, out telefono);
+	if (!esNumericoTelefono) {telefono=0;}
+	if ((pais!=0) && (telefono!=0)){
 		Telefono = new TelefonoType();
 		Telefono.CodigoPais = pCodigoPais;
 		Telefono.NumTelefono = pTelefono;

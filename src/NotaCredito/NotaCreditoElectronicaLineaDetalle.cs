@@ -429,19 +429,19 @@ namespace NotaCredito
         public bool addFax(string pCodigoPais, string pTelefono)
         {
             bool resultado = false;
-            int codigo = 0;
-            bool audit = Int32.TryParse(pCodigoPais, out codigo);
-            if (!audit)
+            int pais = 0;
+            bool esNumericoPais = Int32.TryParse(pCodigoPais, out pais);
+            if (!esNumericoPais)
             {
-                codigo = 0;
+                pais = 0;
             }
             int telefono = 0;
-            bool audit2 = Int32.TryParse(pTelefono, out telefono);
-            if (!audit2)
+            bool esNumericoTelefono = Int32.TryParse(pTelefono, out telefono);
+            if (!esNumericoTelefono)
             {
                 telefono = 0;
             }
-            if ((codigo != 0) && (telefono != 0))
+            if ((pais != 0) && (telefono != 0))
             {
                 this.Fax = new NotaCredito.TelefonoType();
                 this.Fax.CodigoPais = pCodigoPais;
@@ -453,19 +453,19 @@ namespace NotaCredito
         public bool addTelefono(string pCodigoPais, string pTelefono)
         {
             bool resultado = false;
-            int codigo = 0;
-            bool audit = Int32.TryParse(pCodigoPais, out codigo);
-            if (!audit)
+            int pais = 0;
+            bool esNumericoPais = Int32.TryParse(pCodigoPais, out pais);
+            if (!esNumericoPais)
             {
-                codigo = 0;
+                pais = 0;
             }
             int telefono = 0;
-            bool audit2 = Int32.TryParse(pTelefono, out telefono);
-            if (!audit2)
+            bool esNumericoTelefono = Int32.TryParse(pTelefono, out telefono);
+            if (!esNumericoTelefono)
             {
                 telefono = 0;
             }
-            if ((codigo != 0) && (telefono != 0))
+            if ((pais != 0) && (telefono != 0))
             {
                 this.Telefono = new NotaCredito.TelefonoType();
                 this.Telefono.CodigoPais = pCodigoPais;
