@@ -232,18 +232,18 @@ namespace FacturaElectronica
             UnidadMedidaComercial = "";
 
         }
-        public int addCodigoType(CodigoType plinea)
+        public int addCodigoType(CodigoType pCodigoType)
         {
-            int miVALOR = CodigoComercial.Count();
-            CodigoType[] miCodigoType = new CodigoType[miVALOR + 1];
+            int tamActual = CodigoComercial.Count();
+            CodigoType[] miCodigoType = new CodigoType[tamActual + 1];
             for (int i = 0; i < CodigoComercial.Count(); i++)
             {
                 // Copia cada elemento de la matriz inicial en la matriz ampliada.  
                 miCodigoType[i] = CodigoComercial[i];
             }
-            miCodigoType[miVALOR] = plinea;
+            miCodigoType[tamActual] = pCodigoType;
             CodigoComercial = miCodigoType;
-            return miVALOR + 1;
+            return tamActual + 1;
         }
 
         public int addCodigoType2(string pCodigo, string pTipo)
@@ -251,16 +251,16 @@ namespace FacturaElectronica
             CodigoType miCodigoType = new CodigoType();
             miCodigoType.Codigo = pCodigo;
             miCodigoType.Tipo = CodificaCodigoTypeTipo(pTipo);
-            int miVALOR = CodigoComercial.Length;
-            CodigoType[] miCodigoTypeNuevo = new CodigoType[miVALOR + 1];
+            int tamActual = CodigoComercial.Length;
+            CodigoType[] miCodigoTypeNuevo = new CodigoType[tamActual + 1];
             for (int i = 0; i < CodigoComercial.Length; i++)
             {
                 // Copia cada elemento de la matriz inicial en la matriz ampliada.  
                 miCodigoTypeNuevo[i] = CodigoComercial[i];
             }
-            miCodigoTypeNuevo[miVALOR] = miCodigoType;
+            miCodigoTypeNuevo[tamActual] = miCodigoType;
             CodigoComercial = miCodigoTypeNuevo;
-            return miVALOR + 1;
+            return tamActual + 1;
         }
 
         public bool dropCodigoType(int pindice)
@@ -289,29 +289,29 @@ namespace FacturaElectronica
             {
                 Descuento = new DescuentoType[0];
             }
-            int miVALOR = Descuento.Count();
-            DescuentoType[] miDescuentoTypeNuevo = new DescuentoType[miVALOR + 1];
+            int tamActual = Descuento.Count();
+            DescuentoType[] miDescuentoTypeNuevo = new DescuentoType[tamActual + 1];
             for (int i = 0; i < Descuento.Count(); i++)
             {
                 // Copia cada elemento de la matriz inicial en la matriz ampliada.  
                 miDescuentoTypeNuevo[i] = Descuento[i];
             }
-            miDescuentoTypeNuevo[miVALOR] = miDescuentoType;
+            miDescuentoTypeNuevo[tamActual] = miDescuentoType;
             Descuento = miDescuentoTypeNuevo;
         }
 
-        public int addImpuestoType(ImpuestoType plinea)
+        public int addImpuestoType(ImpuestoType pImpuestoType)
         {
-            int miVALOR = Impuesto.Length;
-            ImpuestoType[] miImpuestoTypeNuevo = new ImpuestoType[miVALOR + 1];
+            int tamActual = Impuesto.Length;
+            ImpuestoType[] miImpuestoTypeNuevo = new ImpuestoType[tamActual + 1];
             for (int i = 0; i < Impuesto.Length; i++)
             {
                 // Copia cada elemento de la matriz inicial en la matriz ampliada.  
                 miImpuestoTypeNuevo[i] = Impuesto[i];
             }
-            miImpuestoTypeNuevo[miVALOR] = plinea;
+            miImpuestoTypeNuevo[tamActual] = pImpuestoType;
             Impuesto = miImpuestoTypeNuevo;
-            return miVALOR + 1;
+            return tamActual + 1;
         }
 
         public int addImpuestoType2(string pCodigo, decimal pMonto, decimal pTarifa, string pCodigoTarifa)
@@ -326,16 +326,16 @@ namespace FacturaElectronica
                 miImpuestoType.CodigoTarifa = CodificaImpuestoTypeCodigoTarifa(pCodigoTarifa);
                 miImpuestoType.CodigoTarifaSpecified = true;
             }
-            int miVALOR = Impuesto.Length;
-            ImpuestoType[] miImpuestoTypeNuevo = new ImpuestoType[miVALOR + 1];
+            int tamActual = Impuesto.Length;
+            ImpuestoType[] miImpuestoTypeNuevo = new ImpuestoType[tamActual + 1];
             for (int i = 0; i < Impuesto.Length; i++)
             {
                 // Copia cada elemento de la matriz inicial en la matriz ampliada.  
                 miImpuestoTypeNuevo[i] = Impuesto[i];
             }
-            miImpuestoTypeNuevo[miVALOR] = miImpuestoType;
+            miImpuestoTypeNuevo[tamActual] = miImpuestoType;
             Impuesto = miImpuestoTypeNuevo;
-            return miVALOR + 1;
+            return tamActual + 1;
         }
 
         public int addImpuestoType3(string pCodigo, decimal pMonto, decimal pTarifa,
@@ -359,16 +359,16 @@ namespace FacturaElectronica
             miImpuestoType.Exoneracion.FechaEmision = pFechaEmision;
             miImpuestoType.Exoneracion.MontoExoneracion = pMontoImpuesto;
             miImpuestoType.Exoneracion.PorcentajeExoneracion = pPorcentajeCompra;
-            int miVALOR = Impuesto.Length;
-            ImpuestoType[] miImpuestoTypeNuevo = new ImpuestoType[miVALOR + 1];
+            int tamActual = Impuesto.Length;
+            ImpuestoType[] miImpuestoTypeNuevo = new ImpuestoType[tamActual + 1];
             for (int i = 0; i < Impuesto.Length; i++)
             {
                 // Copia cada elemento de la matriz inicial en la matriz ampliada.  
                 miImpuestoTypeNuevo[i] = Impuesto[i];
             }
-            miImpuestoTypeNuevo[miVALOR] = miImpuestoType;
+            miImpuestoTypeNuevo[tamActual] = miImpuestoType;
             Impuesto = miImpuestoTypeNuevo;
-            return miVALOR + 1;
+            return tamActual + 1;
         }
 
         public bool dropImpuestoType(int pindice)

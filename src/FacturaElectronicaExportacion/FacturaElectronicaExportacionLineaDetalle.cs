@@ -211,89 +211,89 @@ public void Inicializa(){
   UnidadMedidaComercial="";
 }
 
-public int addCodigoType(CodigoType plinea)
+public int addCodigoType(CodigoType pCodigoType)
 {
-	int lookup = CodigoComercial.Count();
-	CodigoType[] entryRes = new CodigoType[lookup + 1];
+	int tamActual = CodigoComercial.Count();
+	CodigoType[] arreglo = new CodigoType[tamActual + 1];
 	for (int i = 0; i < CodigoComercial.Count(); i++)
-		 entryRes[i] = CodigoComercial[i];
-	entryRes[lookup] = plinea;
-	CodigoComercial = entryRes;
-	return lookup + 1;
+		 arreglo[i] = CodigoComercial[i];
+	arreglo[tamActual] = pCodigoType;
+	CodigoComercial = arreglo;
+	return tamActual + 1;
 }
 public int addCodigoType2(string pCodigo, string pTipo)
 {
-	CodigoType plinea = new CodigoType();
-	plinea.Codigo = pCodigo;
-	plinea.Tipo = CodificaCodigoTypeTipo(pTipo);
-	int lookup = CodigoComercial.Length;
-	CodigoType[] entryRes = new CodigoType[lookup + 1];
+	CodigoType codigo = new CodigoType();
+	codigo.Codigo = pCodigo;
+	codigo.Tipo = CodificaCodigoTypeTipo(pTipo);
+	int tamActual = CodigoComercial.Length;
+	CodigoType[] arreglo = new CodigoType[tamActual + 1];
 	for (int i = 0; i < CodigoComercial.Length; i++)
-		 entryRes[i] = CodigoComercial[i];
-	entryRes[lookup] = plinea;
-	CodigoComercial = entryRes;
-	return lookup + 1;
+		 arreglo[i] = CodigoComercial[i];
+	arreglo[tamActual] = codigo;
+	CodigoComercial = arreglo;
+	return tamActual + 1;
 }
 
 public bool dropCodigoType(int pindice)
 {
 	int j = -1;
-	CodigoType[] res = new CodigoType[CodigoComercial.Count() - 1];
+	CodigoType[] arreglo = new CodigoType[CodigoComercial.Count() - 1];
 	for (int i = 0; i < CodigoComercial.Count(); i++){
 		if (i != pindice){
 			j++;
-			res[j] = CodigoComercial[i];
+			arreglo[j] = CodigoComercial[i];
 		}
 	}
-	CodigoComercial = res;
+	CodigoComercial = arreglo;
 	return true;
 }
 public void addDescuento(decimal pDescuento, string pNaturalezaDescuento){
-	var Descuento1 = new DescuentoType();
-	Descuento1.MontoDescuento = pDescuento;
-	Descuento1.NaturalezaDescuento = pNaturalezaDescuento;
+	var descuento = new DescuentoType();
+	descuento.MontoDescuento = pDescuento;
+	descuento.NaturalezaDescuento = pNaturalezaDescuento;
 	if (Descuento == null)
 	{
 		Descuento = new DescuentoType[0];
 	}
-	int lookup = Descuento.Count();
-	DescuentoType[] entryRes = new DescuentoType[lookup + 1];
+	int tamActual = Descuento.Count();
+	DescuentoType[] arreglo = new DescuentoType[tamActual + 1];
 	for (int i = 0; i < Descuento.Count(); i++)
-		 entryRes[i] = Descuento[i];
-	entryRes[lookup] = Descuento1;
-	Descuento = entryRes;
+		 arreglo[i] = Descuento[i];
+	arreglo[tamActual] = descuento;
+	Descuento = arreglo;
 }
 
-public int addImpuestoType(ImpuestoType plinea)
+public int addImpuestoType(ImpuestoType pImpuestoType)
 {
-	int lookup = Impuesto.Length;
-	ImpuestoType[] entryRes = new ImpuestoType[lookup + 1];
+	int tamActual = Impuesto.Length;
+	ImpuestoType[] arreglo = new ImpuestoType[tamActual + 1];
 	for (int i = 0; i < Impuesto.Length; i++)
-		 entryRes[i] = Impuesto[i];
-	entryRes[lookup] = plinea;
-	Impuesto = entryRes;
-	return lookup + 1;
+		 arreglo[i] = Impuesto[i];
+	arreglo[tamActual] = pImpuestoType;
+	Impuesto = arreglo;
+	return tamActual + 1;
 }
 
 public int addImpuestoType2(string pCodigo, decimal pMonto, decimal pTarifa, string pCodigoTarifa)
 {
-	var Impuesto1 = new ImpuestoType();
-	Impuesto1.Codigo = CodificaImpuestoTypeCodigo( pCodigo);
-	Impuesto1.Monto = pMonto;
-	Impuesto1.Tarifa = pTarifa;
-	Impuesto1.TarifaSpecified = true;
+	var impuesto = new ImpuestoType();
+	impuesto.Codigo = CodificaImpuestoTypeCodigo( pCodigo);
+	impuesto.Monto = pMonto;
+	impuesto.Tarifa = pTarifa;
+	impuesto.TarifaSpecified = true;
         if (pCodigoTarifa.Trim().Length>0)
         {
-    	  Impuesto1.CodigoTarifa = CodificaImpuestoTypeCodigoTarifa(pCodigoTarifa);
-    	  Impuesto1.CodigoTarifaSpecified = true;
+    	  impuesto.CodigoTarifa = CodificaImpuestoTypeCodigoTarifa(pCodigoTarifa);
+    	  impuesto.CodigoTarifaSpecified = true;
         }   
-	int lookup = Impuesto.Count();
-	ImpuestoType[] entryRes = new ImpuestoType[lookup + 1];
+	int tamActual = Impuesto.Count();
+	ImpuestoType[] arreglo = new ImpuestoType[tamActual + 1];
 	for (int i = 0; i < Impuesto.Count(); i++)
-		 entryRes[i] = Impuesto[i];
-	entryRes[lookup] = Impuesto1;
-	Impuesto = entryRes;
-	return lookup + 1;
+		 arreglo[i] = Impuesto[i];
+	arreglo[tamActual] = impuesto;
+	Impuesto = arreglo;
+	return tamActual + 1;
 }
 
 public ImpuestoTypeCodigoTarifa CodificaImpuestoTypeCodigoTarifa(string pImpuestoCodigoTarifa)
@@ -320,36 +320,36 @@ public ImpuestoTypeCodigoTarifa CodificaImpuestoTypeCodigoTarifa(string pImpuest
 
 public int addImpuestoType3(string pCodigo, decimal pMonto, decimal pTarifa, string pTipoDocumento, string pNumeroDocumento, string pNombreInstitucion, System.DateTime pFechaEmision, decimal pMontoImpuesto, string pPorcentajeCompra, string pCodigoTarifa)
 {
-	var Impuesto1 = new ImpuestoType();
-	Impuesto1.Codigo = CodificaImpuestoTypeCodigo( pCodigo);
-	Impuesto1.Monto = pMonto;
-	Impuesto1.Tarifa = pTarifa;
-	Impuesto1.TarifaSpecified = true;
+	var impuesto = new ImpuestoType();
+	impuesto.Codigo = CodificaImpuestoTypeCodigo( pCodigo);
+	impuesto.Monto = pMonto;
+	impuesto.Tarifa = pTarifa;
+	impuesto.TarifaSpecified = true;
         if (pCodigoTarifa.Trim().Length>0)
         {
-    	  Impuesto1.CodigoTarifa = CodificaImpuestoTypeCodigoTarifa(pCodigoTarifa);
-    	  Impuesto1.CodigoTarifaSpecified = true;
+    	  impuesto.CodigoTarifa = CodificaImpuestoTypeCodigoTarifa(pCodigoTarifa);
+    	  impuesto.CodigoTarifaSpecified = true;
         }   
-	int lookup = Impuesto.Count();
-	ImpuestoType[] entryRes = new ImpuestoType[lookup + 1];
+	int tamActual = Impuesto.Count();
+	ImpuestoType[] arreglo = new ImpuestoType[tamActual + 1];
 	for (int i = 0; i < Impuesto.Count(); i++)
-		 entryRes[i] = Impuesto[i];
-	entryRes[lookup] = Impuesto1;
-	Impuesto = entryRes;
-	return lookup + 1;
+		 arreglo[i] = Impuesto[i];
+	arreglo[tamActual] = impuesto;
+	Impuesto = arreglo;
+	return tamActual + 1;
 }
 
 public bool dropImpuestoType(int pindice)
 {
 	int j = -1;
-	ImpuestoType[] res = new ImpuestoType[Impuesto.Count() - 1];
+	ImpuestoType[] arreglo = new ImpuestoType[Impuesto.Count() - 1];
 	for (int i = 0; i < Impuesto.Count(); i++){
 		if (i != pindice){
 			j++;
-			res[j] = Impuesto[i];
+			arreglo[j] = Impuesto[i];
 		}
 	}
-	Impuesto = res;
+	Impuesto = arreglo;
 	return true;
 }
 

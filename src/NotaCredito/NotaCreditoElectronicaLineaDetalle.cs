@@ -749,56 +749,56 @@ namespace NotaCredito
             this.UnidadMedida = UnidadMedidaType.Unid;
             this.UnidadMedidaComercial = "";
         }
-        public int addCodigoType(CodigoType plinea)
+        public int addCodigoType(CodigoType pCodigoType)
         {
-            int aux = this.CodigoComercial.Count();
-            CodigoType[] nlinea;
-            nlinea = new CodigoType[aux + 1];
-            for (int a = 0; a < this.CodigoComercial.Count(); a++) nlinea[a] = this.CodigoComercial[a];
-            nlinea[aux] = plinea;
-            this.CodigoComercial = nlinea;
-            return aux + 1;
+            int tamActual = this.CodigoComercial.Count();
+            CodigoType[] arreglo;
+            arreglo = new CodigoType[tamActual + 1];
+            for (int a = 0; a < this.CodigoComercial.Count(); a++) arreglo[a] = this.CodigoComercial[a];
+            arreglo[tamActual] = pCodigoType;
+            this.CodigoComercial = arreglo;
+            return tamActual + 1;
         }
         public int addCodigoType2(string pCodigo,string pTipo)
         {
-            CodigoType plinea = new CodigoType();
-            plinea.Codigo = pCodigo;
-            plinea.Tipo = CodificaCodigoTypeTipo(pTipo);
-            int aux = this.CodigoComercial.Length;
-            CodigoType[] nlinea;
-            nlinea = new CodigoType[aux + 1];
-            for (int a = 0; a < this.CodigoComercial.Length; a++) nlinea[a] = this.CodigoComercial[a];
-            nlinea[aux] = plinea;
-            this.CodigoComercial = nlinea;
-            return aux + 1;
+            CodigoType codigo = new CodigoType();
+            codigo.Codigo = pCodigo;
+            codigo.Tipo = CodificaCodigoTypeTipo(pTipo);
+            int tamActual = this.CodigoComercial.Length;
+            CodigoType[] arreglo;
+            arreglo = new CodigoType[tamActual + 1];
+            for (int a = 0; a < this.CodigoComercial.Length; a++) arreglo[a] = this.CodigoComercial[a];
+            arreglo[tamActual] = codigo;
+            this.CodigoComercial = arreglo;
+            return tamActual + 1;
         }
         public bool dropCodigoType(int pindice)
         {
             int i = -1;
-            CodigoType[] nlinea;
-            nlinea = new CodigoType[this.CodigoComercial.Count() - 1];
+            CodigoType[] arreglo;
+            arreglo = new CodigoType[this.CodigoComercial.Count() - 1];
             for (int a = 0; a < this.CodigoComercial.Count(); a++)
             {
                 if (a != pindice)
                     i++;
                 if (a != pindice)
                 {
-                    nlinea[i] = this.CodigoComercial[a];
+                    arreglo[i] = this.CodigoComercial[a];
                 }
             }
-            this.CodigoComercial = nlinea;
+            this.CodigoComercial = arreglo;
             return true;
 
         }
-        public int addImpuestoType(ImpuestoType plinea)
+        public int addImpuestoType(ImpuestoType pImpuestoType)
         {
-            int aux = this.Impuesto.Length;
-            ImpuestoType[] nlinea;
-            nlinea = new ImpuestoType[aux + 1];
-            for (int a = 0; a < this.Impuesto.Length; a++) nlinea[a] = this.Impuesto[a];
-            nlinea[aux] = plinea;
-            this.Impuesto = nlinea;
-            return aux + 1;
+            int tamActual = this.Impuesto.Length;
+            ImpuestoType[] arreglo;
+            arreglo = new ImpuestoType[tamActual + 1];
+            for (int a = 0; a < this.Impuesto.Length; a++) arreglo[a] = this.Impuesto[a];
+            arreglo[tamActual] = pImpuestoType;
+            this.Impuesto = arreglo;
+            return tamActual + 1;
         }
         public void addDescuento(decimal pDescuento, string pNaturalezaDescuento)
         {
@@ -810,13 +810,13 @@ namespace NotaCredito
                 this.Descuento = new DescuentoType[0];
             }
 
-            int aux = this.Descuento.Count();
+            int tamActual = this.Descuento.Count();
 
-            DescuentoType[] nlinea;
-            nlinea = new DescuentoType[aux + 1];
-            for (int a = 0; a < this.Descuento.Count(); a++) nlinea[a] = this.Descuento[a];
-            nlinea[aux] = desc;
-            this.Descuento = nlinea;
+            DescuentoType[] arreglo;
+            arreglo = new DescuentoType[tamActual + 1];
+            for (int a = 0; a < this.Descuento.Count(); a++) arreglo[a] = this.Descuento[a];
+            arreglo[tamActual] = desc;
+            this.Descuento = arreglo;
         }
         public int addImpuestoType2(string pCodigo, decimal pMonto, decimal pTarifa,string pCodigoTarifa) {
             ImpuestoType impuesto = new ImpuestoType();
@@ -830,13 +830,13 @@ namespace NotaCredito
                 impuesto.CodigoTarifaSpecified = true;
             }
             
-            int aux = this.Impuesto.Count();
-            ImpuestoType[] nlinea;
-            nlinea = new ImpuestoType[aux + 1];
-            for (int a = 0; a < this.Impuesto.Count(); a++) nlinea[a] = this.Impuesto[a];
-            nlinea[aux] = impuesto;
-            this.Impuesto = nlinea;
-            return aux + 1;
+            int tamActual = this.Impuesto.Count();
+            ImpuestoType[] arreglo;
+            arreglo = new ImpuestoType[tamActual + 1];
+            for (int a = 0; a < this.Impuesto.Count(); a++) arreglo[a] = this.Impuesto[a];
+            arreglo[tamActual] = impuesto;
+            this.Impuesto = arreglo;
+            return tamActual + 1;
         }
         public int addImpuestoType3(string pCodigo, decimal pMonto, decimal pTarifa, string pTipoDocumento, string pNumeroDocumento, string pNombreInstitucion, DateTime pFechaEmision, decimal pMontoImpuesto, string pPorcentajeCompra, string pCodigoTarifa)
         {
@@ -858,13 +858,13 @@ namespace NotaCredito
             impuesto.Exoneracion.MontoExoneracion = pMontoImpuesto;
             impuesto.Exoneracion.PorcentajeExoneracion = pPorcentajeCompra;
 
-            int aux = this.Impuesto.Count();
-            ImpuestoType[] nlinea;
-            nlinea = new ImpuestoType[aux + 1];
-            for (int a = 0; a < this.Impuesto.Count(); a++) nlinea[a] = this.Impuesto[a];
-            nlinea[aux] = impuesto;
-            this.Impuesto = nlinea;
-            return aux + 1;
+            int tamActual = this.Impuesto.Count();
+            ImpuestoType[] arreglo;
+            arreglo = new ImpuestoType[tamActual + 1];
+            for (int a = 0; a < this.Impuesto.Count(); a++) arreglo[a] = this.Impuesto[a];
+            arreglo[tamActual] = impuesto;
+            this.Impuesto = arreglo;
+            return tamActual + 1;
         }
 
         public ImpuestoTypeCodigoTarifa CodificaImpuestoTypeCodigoTarifa(string pImpuestoCodigoTarifa)
@@ -898,18 +898,18 @@ namespace NotaCredito
         public bool dropImpuestoType(int pindice)
         {
             int i = -1;
-            ImpuestoType[] nlinea;
-            nlinea = new ImpuestoType[this.Impuesto.Count() - 1];
+            ImpuestoType[] arreglo;
+            arreglo = new ImpuestoType[this.Impuesto.Count() - 1];
             for (int a = 0; a < this.Impuesto.Count(); a++)
             {
                 if (a != pindice)
                     i++;
                 if (a != pindice)
                 {
-                    nlinea[i] = this.Impuesto[a];
+                    arreglo[i] = this.Impuesto[a];
                 }
             }
-            this.Impuesto = nlinea;
+            this.Impuesto = arreglo;
             return true;
 
         }

@@ -118,15 +118,15 @@ namespace NotaDebito
         }
        
 
-        public int addCodigoType(CodigoType plinea)
+        public int addCodigoType(CodigoType pCodigoType)
         {
-            int li_indice = CodigoComercial.Count();
-            CodigoType[] _tmp = new CodigoType[li_indice + 1];
+            int tamActual = CodigoComercial.Count();
+            CodigoType[] arreglo = new CodigoType[tamActual + 1];
             for (int i = 0; i < this.CodigoComercial.Count(); i++)
-                _tmp[i] = this.CodigoComercial[i];
-            _tmp[li_indice] = plinea;
-            this.CodigoComercial = _tmp;
-            return li_indice + 1;
+                arreglo[i] = this.CodigoComercial[i];
+            arreglo[tamActual] = pCodigoType;
+            this.CodigoComercial = arreglo;
+            return tamActual + 1;
         }
         
         public int addCodigoType2(string pCodigo, string pTipo)
@@ -135,29 +135,29 @@ namespace NotaDebito
             lCodigo.Codigo = pCodigo;
             lCodigo.Tipo = CodificaCodigoTypeTipo(pTipo);
 
-            int li_indice = CodigoComercial.Length;
-            CodigoType[] _tmp = new CodigoType[li_indice + 1];
+            int tamActual = CodigoComercial.Length;
+            CodigoType[] arreglo = new CodigoType[tamActual + 1];
             for (int i = 0; i < this.CodigoComercial.Length; i++)
-                _tmp[i] = this.CodigoComercial[i];
-            _tmp[li_indice] = lCodigo;
-            this.CodigoComercial = _tmp;
-            return li_indice + 1;
+                arreglo[i] = this.CodigoComercial[i];
+            arreglo[tamActual] = lCodigo;
+            this.CodigoComercial = arreglo;
+            return tamActual + 1;
         }
 
         public bool dropCodigoType(int pindice)
         {
             int indice = -1;
-            CodigoType[] _tmp = new CodigoType[CodigoComercial.Count() - 1];
+            CodigoType[] arreglo = new CodigoType[CodigoComercial.Count() - 1];
             for (int i = 0; i < this.CodigoComercial.Count(); i++)
             {
                 if (i != pindice)
                     indice++;
                 if (i != pindice)
                 {
-                    _tmp[indice] = this.CodigoComercial[i];
+                    arreglo[indice] = this.CodigoComercial[i];
                 }
             }
-            this.CodigoComercial = _tmp;
+            this.CodigoComercial = arreglo;
             return true;
         }
 
@@ -172,60 +172,60 @@ namespace NotaDebito
                 Descuento = new DescuentoType[0];
             }
 
-            int li_indice = Descuento.Count();
+            int tamActual = Descuento.Count();
 
-            DescuentoType[] _tmp = new DescuentoType[li_indice + 1];
+            DescuentoType[] arreglo = new DescuentoType[tamActual + 1];
 
             for (int i = 0; i < Descuento.Count(); i++)
-                _tmp[i] = this.Descuento[i];
+                arreglo[i] = this.Descuento[i];
 
 
-            _tmp[li_indice] = lDescuentoType;
-            this.Descuento = _tmp;
+            arreglo[tamActual] = lDescuentoType;
+            this.Descuento = arreglo;
         }
         
-        public int addImpuestoType(ImpuestoType plinea)
+        public int addImpuestoType(ImpuestoType pImpuestoType)
         {
-            int li_indice = this.Impuesto.Length;
-            ImpuestoType[] _tmp = new ImpuestoType[li_indice + 1];
+            int tamActual = this.Impuesto.Length;
+            ImpuestoType[] arreglo = new ImpuestoType[tamActual + 1];
             for (int i = 0; i < this.Impuesto.Length; i++)
-                _tmp[i] = this.Impuesto[i];
-            _tmp[li_indice] = plinea;
-            this.Impuesto = _tmp;
-            return li_indice + 1;
+                arreglo[i] = this.Impuesto[i];
+            arreglo[tamActual] = pImpuestoType;
+            this.Impuesto = arreglo;
+            return tamActual + 1;
         }
 
         public int addImpuestoType2(string pCodigo, decimal pMonto, decimal pTarifa)
         {
-            ImpuestoType lCodigo = new ImpuestoType();
-            lCodigo.Codigo = CodificaImpuestoTypeCodigo(pCodigo);
-            lCodigo.Monto = pMonto;
-            lCodigo.Tarifa = pTarifa;
-            lCodigo.TarifaSpecified = true;
+            ImpuestoType lImpuesto = new ImpuestoType();
+            lImpuesto.Codigo = CodificaImpuestoTypeCodigo(pCodigo);
+            lImpuesto.Monto = pMonto;
+            lImpuesto.Tarifa = pTarifa;
+            lImpuesto.TarifaSpecified = true;
 
-            int li_indice = Impuesto.Count();
-            ImpuestoType[] _tmp = new ImpuestoType[li_indice + 1];
+            int tamActual = Impuesto.Count();
+            ImpuestoType[] arreglo = new ImpuestoType[tamActual + 1];
             for (int i = 0; i < this.Impuesto.Count(); i++)
-                _tmp[i] = this.Impuesto[i];
-            _tmp[li_indice] = lCodigo;
-            this.Impuesto = _tmp;
-            return li_indice + 1;
+                arreglo[i] = this.Impuesto[i];
+            arreglo[tamActual] = lImpuesto;
+            this.Impuesto = arreglo;
+            return tamActual + 1;
         }
 
         public bool dropImpuestoType(int pindice)
         {
             int indice = -1;
-            ImpuestoType[] _tmp = new ImpuestoType[Impuesto.Count() - 1];
+            ImpuestoType[] arreglo = new ImpuestoType[Impuesto.Count() - 1];
             for (int i = 0; i < this.Impuesto.Count(); i++)
             {
                 if (i != pindice)
                     indice++;
                 if (i != pindice)
                 {
-                    _tmp[indice] = this.Impuesto[i];
+                    arreglo[indice] = this.Impuesto[i];
                 }
             }
-            this.Impuesto = _tmp;
+            this.Impuesto = arreglo;
             return true;
         }
 

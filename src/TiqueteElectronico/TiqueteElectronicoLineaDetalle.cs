@@ -243,12 +243,12 @@ namespace TiqueteElectronico {
 
         #region Relacionado con codigo
 
-        public int addCodigoType(CodigoType plinea) {
+        public int addCodigoType(CodigoType pCodigoType) {
             int num_elementos = this.CodigoComercial.Count();
             CodigoType[] newCodigo = new CodigoType[num_elementos + 1];
             for (int f = 0; f < this.CodigoComercial.Count(); f++)
                 newCodigo[f] = this.CodigoComercial[f];
-            newCodigo[num_elementos] = plinea;
+            newCodigo[num_elementos] = pCodigoType;
             this.CodigoComercial = newCodigo;
             return num_elementos + 1;
         }
@@ -328,13 +328,13 @@ namespace TiqueteElectronico {
         #region Relacionado con impuestos
         
 
-        public int addImpuestoType(ImpuestoType plinea)
+        public int addImpuestoType(ImpuestoType pImpuestoType)
         {
             int num_elementos = this.Impuesto.Length;
             ImpuestoType[] newImpuesto = new ImpuestoType[num_elementos + 1];
             for (int f = 0; f < this.Impuesto.Length; f++)
                 newImpuesto[f] = this.Impuesto[f];
-            newImpuesto[num_elementos] = plinea;
+            newImpuesto[num_elementos] = pImpuestoType;
             this.Impuesto = newImpuesto;
             return num_elementos + 1;
         }
