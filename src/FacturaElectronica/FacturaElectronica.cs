@@ -197,7 +197,7 @@ namespace FacturaElectronica {
             }
         }
 
-        // -- controles addicionales para funcionar
+        // -- controles adicionales para funcionar
         public FacturaElectronica() {
             Inicializa();
         }

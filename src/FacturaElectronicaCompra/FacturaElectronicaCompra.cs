@@ -249,29 +249,29 @@ namespace FacturaElectronicaCompra {
     public bool dropLineaFactura(int pindice) {
       int contador = -1;
 
-      FacturaElectronicaCompraLineaDetalle[] linea;
-      linea = new FacturaElectronicaCompraLineaDetalle[this.DetalleServicio.Count()-1];
+      FacturaElectronicaCompraLineaDetalle[] lineas;
+      lineas = new FacturaElectronicaCompraLineaDetalle[this.DetalleServicio.Count()-1];
       for (int i=0; i<this.DetalleServicio.Count();i++) {
         if (i!=pindice) contador=contador+1;
         if (i!=pindice) {
-          linea[contador]=this.DetalleServicio[i];
-          linea[contador].NumeroLinea = (contador+1).ToString();
+          lineas[contador]=this.DetalleServicio[i];
+          lineas[contador].NumeroLinea = (contador+1).ToString();
         }
 
       }
-      this.DetalleServicio=linea;
+      this.DetalleServicio=lineas;
       return true;
     }
 
      public int addMedioPago(FacturaElectronicaCompraMedioPago pMedioPago) {
       int numero;
-      FacturaElectronicaCompraMedioPago[] medosPago;
+      FacturaElectronicaCompraMedioPago[] mediosPago;
 
       numero = this.MedioPago.Count();
-      medosPago = new FacturaElectronicaCompraMedioPago[numero+1];
-      for (int i=0; i <this.MedioPago.Count(); i++) medosPago[i] = this.MedioPago[i];
-              medosPago[numero] = pMedioPago;
-      this.MedioPago = medosPago;
+      mediosPago = new FacturaElectronicaCompraMedioPago[numero+1];
+      for (int i=0; i <this.MedioPago.Count(); i++) mediosPago[i] = this.MedioPago[i];
+              mediosPago[numero] = pMedioPago;
+      this.MedioPago = mediosPago;
       return numero+1;
     }
 
@@ -280,27 +280,27 @@ namespace FacturaElectronicaCompra {
       FacturaElectronicaCompraMedioPago medioPago;
       numero = this.MedioPago.Count();
       medioPago = CodificaMedioPago(pMedioPago);
-      FacturaElectronicaCompraMedioPago[] medosPago;
-      medosPago = new FacturaElectronicaCompraMedioPago[numero+1];
-      for (int i=0; i <this.MedioPago.Count(); i++) medosPago[i] = this.MedioPago[i];
-              medosPago[numero] = medioPago;
-      this.MedioPago = medosPago;
+      FacturaElectronicaCompraMedioPago[] mediosPago;
+      mediosPago = new FacturaElectronicaCompraMedioPago[numero+1];
+      for (int i=0; i <this.MedioPago.Count(); i++) mediosPago[i] = this.MedioPago[i];
+              mediosPago[numero] = medioPago;
+      this.MedioPago = mediosPago;
       return numero+1;
     }    
 
     public bool dropMedioPago(int pindice) {
       int contador = -1;
 
-      FacturaElectronicaCompraMedioPago[] medoPago;
-      medoPago = new FacturaElectronicaCompraMedioPago[this.MedioPago.Count()-1];
+      FacturaElectronicaCompraMedioPago[] mediosPago;
+      mediosPago = new FacturaElectronicaCompraMedioPago[this.MedioPago.Count()-1];
       for (int i=0; i<this.MedioPago.Count();i++) {
         if (i!=pindice) contador=contador+1;
         if (i!=pindice) {
-          medoPago[contador]=this.MedioPago[i];
+          mediosPago[contador]=this.MedioPago[i];
         }
 
       }
-      this.MedioPago=medoPago;
+      this.MedioPago=mediosPago;
       return true;
     }
 
@@ -431,19 +431,19 @@ namespace FacturaElectronicaCompra {
     public void AddInformacionReferencia(string pRefCodigo,
         System.DateTime pRefFechaEmision, string pRefNumero,
         string pRefRazon, string pRefTipoDoc) {
-      FacturaElectronicaCompraInformacionReferencia cab = new FacturaElectronicaCompraInformacionReferencia();
-      cab.Codigo = CodificaInformacionReferenciaCodigo(pRefCodigo);
-      cab.FechaEmision = pRefFechaEmision;
-      cab.Numero = pRefNumero;
-      cab.Razon = pRefRazon;
-      cab.TipoDoc = CodificaInformacionReferenciaTipoDoc(pRefTipoDoc);
+      FacturaElectronicaCompraInformacionReferencia referencia = new FacturaElectronicaCompraInformacionReferencia();
+      referencia.Codigo = CodificaInformacionReferenciaCodigo(pRefCodigo);
+      referencia.FechaEmision = pRefFechaEmision;
+      referencia.Numero = pRefNumero;
+      referencia.Razon = pRefRazon;
+      referencia.TipoDoc = CodificaInformacionReferenciaTipoDoc(pRefTipoDoc);
 
       int numero = this.InformacionReferencia.Count();
-      FacturaElectronicaCompraInformacionReferencia[] lineas = new FacturaElectronicaCompraInformacionReferencia[numero + 1];
+      FacturaElectronicaCompraInformacionReferencia[] referencias = new FacturaElectronicaCompraInformacionReferencia[numero + 1];
       for (int i = 0; i < this.InformacionReferencia.Count(); i++)
-        lineas[i] = this.InformacionReferencia[i];
-      lineas[numero] = cab;
-      this.InformacionReferencia = lineas;
+        referencias[i] = this.InformacionReferencia[i];
+      referencias[numero] = referencia;
+      this.InformacionReferencia = referencias;
     }
 
     public FacturaElectronicaCompraInformacionReferenciaCodigo CodificaInformacionReferenciaCodigo(string pCodigo) {

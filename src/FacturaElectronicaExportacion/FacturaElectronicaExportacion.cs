@@ -189,7 +189,7 @@ namespace FacturaElectronicaExportacion {
         }
 
         /// <summary>
-        /// Ada una línea de detalle a la factura
+        /// Añade una línea de detalle a la factura
         /// </summary>
         public int addLineaFactura(FacturaElectronicaExportacionLineaDetalle plinea) {
             // comienza en cero el arreglo
@@ -246,14 +246,14 @@ namespace FacturaElectronicaExportacion {
         /// Descarta una línea de detalle
         /// </summary>
         public bool dropLineaFactura(int pindice) {
-            int contasigna = -1;
+            int indice = -1;
 
             FacturaElectronicaExportacionLineaDetalle[] myarray = new FacturaElectronicaExportacionLineaDetalle[DetalleServicio.Count() - 1];
             for (int i = 0; i < DetalleServicio.Count(); i++) {
                 if (i != pindice) {
-                    contasigna++;
-                    myarray[contasigna] = DetalleServicio[i];
-                    myarray[contasigna].NumeroLinea = (contasigna + 1).ToString();
+                    indice++;
+                    myarray[indice] = DetalleServicio[i];
+                    myarray[indice].NumeroLinea = (indice + 1).ToString();
                 }
             }
             DetalleServicio = myarray;
@@ -289,13 +289,13 @@ namespace FacturaElectronicaExportacion {
         /// Descarta un medio de pago
         /// </summary>
         public bool dropMedioPago(int pindice) {
-            int contasigna = -1;
+            int indice = -1;
 
             FacturaElectronicaExportacionMedioPago[] myarray = new FacturaElectronicaExportacionMedioPago[MedioPago.Count() - 1];
             for (int i = 0; i < MedioPago.Count(); i++) {
                 if (i != pindice) {
-                    contasigna++;
-                    myarray[contasigna] = MedioPago[i];
+                    indice++;
+                    myarray[indice] = MedioPago[i];
                 }
             }
             MedioPago = myarray;

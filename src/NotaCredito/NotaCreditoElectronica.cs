@@ -222,11 +222,11 @@ namespace NotaCredito {
 
         public bool NotaCreditoToXml(string filename)
         {
-            System.IO.TextWriter WriteFileStream = new System.IO.StreamWriter(filename);
-            System.Xml.Serialization.XmlSerializer x =
+            System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
+            System.Xml.Serialization.XmlSerializer serializer =
             new System.Xml.Serialization.XmlSerializer(this.GetType());
-            x.Serialize(WriteFileStream, this);
-            WriteFileStream.Close();
+            serializer.Serialize(writer, this);
+            writer.Close();
             return true;
         }
 
@@ -561,12 +561,12 @@ namespace NotaCredito {
    public void AddInformacionReferencia(string pRefCodigo, System.DateTime pRefFechaEmision, string pRefNumero, string pRefRazon, string pRefTipoDoc)
   {
 
-   NotaCreditoElectronicaInformacionReferencia elRefer= new NotaCreditoElectronicaInformacionReferencia();
-   elRefer.Codigo = CodificaInformacionReferenciaCodigo(pRefCodigo);
-   elRefer.FechaEmision = pRefFechaEmision;
-   elRefer.Numero = pRefNumero;
-   elRefer.Razon  = pRefRazon;
-   elRefer.TipoDoc = CodificaInformacionReferenciaTipoDoc(pRefTipoDoc);
+   NotaCreditoElectronicaInformacionReferencia referencia= new NotaCreditoElectronicaInformacionReferencia();
+   referencia.Codigo = CodificaInformacionReferenciaCodigo(pRefCodigo);
+   referencia.FechaEmision = pRefFechaEmision;
+   referencia.Numero = pRefNumero;
+   referencia.Razon  = pRefRazon;
+   referencia.TipoDoc = CodificaInformacionReferenciaTipoDoc(pRefTipoDoc);
 
     int cantidadFilas = this.InformacionReferencia.Count();
 
@@ -577,7 +577,7 @@ namespace NotaCredito {
       miarray[i] = this.InformacionReferencia[i];
     }
 
-    miarray[cantidadFilas] = elRefer;
+    miarray[cantidadFilas] = referencia;
     this.InformacionReferencia = miarray;
 
   }

@@ -204,12 +204,12 @@ namespace NotaDebito {
 
         public int addLineaNotaDebito(NotaDebitoElectronicaLineaDetalle plinea) {
             int cnt = DetalleServicio.Count();
-            NotaDebitoElectronicaLineaDetalle[] DetalleServicioTmp = new NotaDebitoElectronicaLineaDetalle[cnt + 1];
+            NotaDebitoElectronicaLineaDetalle[] arreglo = new NotaDebitoElectronicaLineaDetalle[cnt + 1];
 
             for (int i = 0; i < DetalleServicio.Count(); i++)
-                DetalleServicioTmp[i] = DetalleServicio[i];
-            DetalleServicioTmp[cnt] = plinea;
-            DetalleServicio = DetalleServicioTmp;
+                arreglo[i] = DetalleServicio[i];
+            arreglo[cnt] = plinea;
+            DetalleServicio = arreglo;
 
             return cnt + 1;
         }
@@ -221,65 +221,65 @@ namespace NotaDebito {
         }
 
         public bool NotaDebitoToXml(string filename) {
-            System.IO.TextWriter WriteFileStream = new System.IO.StreamWriter(filename);
-            XmlSerializer SerializerObj = new XmlSerializer(this.GetType());
-            SerializerObj.Serialize(WriteFileStream, this);
-            WriteFileStream.Close();
+            System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
+            XmlSerializer serializer = new XmlSerializer(this.GetType());
+            serializer.Serialize(writer, this);
+            writer.Close();
             return true;
         }
 
         public bool dropLineaNotaDebito(int pindice) {
-            int i2 = -1;
-            NotaDebitoElectronicaLineaDetalle[] Tmp = new NotaDebitoElectronicaLineaDetalle[DetalleServicio.Count() - 1];
+            int indice = -1;
+            NotaDebitoElectronicaLineaDetalle[] arreglo = new NotaDebitoElectronicaLineaDetalle[DetalleServicio.Count() - 1];
             for (int i = 0; i < DetalleServicio.Count(); i++) {
                 if (i != pindice)
-                    i2++;
+                    indice++;
 
-                if (i2 != -1 && i != pindice) {
-                    Tmp[i2] = DetalleServicio[i];
+                if (indice != -1 && i != pindice) {
+                    arreglo[indice] = DetalleServicio[i];
                 }
             }
-            DetalleServicio = Tmp;
+            DetalleServicio = arreglo;
             return true;
         }
 
         public int addMedioPago(NotaDebitoElectronicaMedioPago pMedioPago) {
             int cnt = MedioPago.Count();
-            NotaDebitoElectronicaMedioPago[] Tmp = new NotaDebitoElectronicaMedioPago[cnt + 1];
+            NotaDebitoElectronicaMedioPago[] arreglo = new NotaDebitoElectronicaMedioPago[cnt + 1];
 
             for (int i = 0; i < MedioPago.Count(); i++)
-                Tmp[i] = MedioPago[i];
-            Tmp[cnt] = pMedioPago;
-            MedioPago = Tmp;
+                arreglo[i] = MedioPago[i];
+            arreglo[cnt] = pMedioPago;
+            MedioPago = arreglo;
 
             return cnt + 1;
         }
 
         public int addMedioPago2(string pMedioPago) {
             int cnt = MedioPago.Count();
-            NotaDebitoElectronicaMedioPago item = CodificaMedioPago(pMedioPago);
-            NotaDebitoElectronicaMedioPago[] Tmp = new NotaDebitoElectronicaMedioPago[cnt + 1];
+            NotaDebitoElectronicaMedioPago medioPago = CodificaMedioPago(pMedioPago);
+            NotaDebitoElectronicaMedioPago[] arreglo = new NotaDebitoElectronicaMedioPago[cnt + 1];
 
             for (int i = 0; i < MedioPago.Count(); i++)
-                Tmp[i] = MedioPago[i];
-            Tmp[cnt] = item;
-            MedioPago = Tmp;
+                arreglo[i] = MedioPago[i];
+            arreglo[cnt] = medioPago;
+            MedioPago = arreglo;
 
             return cnt + 1;
         }
 
         public bool dropMedioPago(int pindice) {
-            int i2 = -1;
-            NotaDebitoElectronicaMedioPago[] Tmp = new NotaDebitoElectronicaMedioPago[MedioPago.Count() - 1];
+            int indice = -1;
+            NotaDebitoElectronicaMedioPago[] arreglo = new NotaDebitoElectronicaMedioPago[MedioPago.Count() - 1];
             for (int i = 0; i < MedioPago.Count(); i++) {
                 if (i != pindice)
-                    i2++;
+                    indice++;
 
-                if (i2 != -1 && i != pindice) {
-                    Tmp[i2] = MedioPago[i];
+                if (indice != -1 && i != pindice) {
+                    arreglo[indice] = MedioPago[i];
                 }
             }
-            MedioPago = Tmp;
+            MedioPago = arreglo;
             return true;
         }
 

@@ -206,11 +206,11 @@ namespace TiqueteElectronico {
 
         public int addLineaTiquete(TiqueteElectronicoLineaDetalle plinea) {
             int lindex = DetalleServicio.Count();
-            TiqueteElectronicoLineaDetalle[] t = new TiqueteElectronicoLineaDetalle[lindex + 1];
-            for (int I = 0; I < DetalleServicio.Count(); I++)
-                t[I] = DetalleServicio[I];
-            t[lindex] = plinea;
-            DetalleServicio = t;
+            TiqueteElectronicoLineaDetalle[] arreglo = new TiqueteElectronicoLineaDetalle[lindex + 1];
+            for (int i = 0; i < DetalleServicio.Count(); i++)
+                arreglo[i] = DetalleServicio[i];
+            arreglo[lindex] = plinea;
+            DetalleServicio = arreglo;
             return lindex + 1;
         }
 
@@ -222,81 +222,81 @@ namespace TiqueteElectronico {
         decimal pMontoTotalLinea, string pImpuestoCodigoTarifa) {
             int lindex = DetalleServicio.Count();
             TiqueteElectronicoLineaDetalle plinea = new TiqueteElectronicoLineaDetalle();
-            plinea.NumeroLinea = (lindex + 1).ToString(); // String
-            plinea.Codigo = pCodigoSerProd; // String
-            plinea.CodigoComercial = new CodigoType[0]; // Array Objects
+            plinea.NumeroLinea = (lindex + 1).ToString();
+            plinea.Codigo = pCodigoSerProd;
+            plinea.CodigoComercial = new CodigoType[0];
             plinea.addCodigoType2(pCodigo, pCodigoTipo);
             plinea.Cantidad = pCantidad;
-            plinea.UnidadMedida = CodificaUnidadMedidaType(pUnidadMedida); // Enumeration
+            plinea.UnidadMedida = CodificaUnidadMedidaType(pUnidadMedida);
             plinea.Detalle = pDetalle;
             plinea.PrecioUnitario = pPrecioUnitario;
             plinea.MontoTotal = pMontoTotal;
             if (pDescuento != 0) {
-                plinea.Descuento = new DescuentoType[1]; // Object[]
+                plinea.Descuento = new DescuentoType[1];
                 plinea.Descuento[0] = new DescuentoType();
-                plinea.Descuento[0].MontoDescuento = pDescuento; // Decimal
-                plinea.Descuento[0].NaturalezaDescuento = pNaturalezaDescuento; // String
+                plinea.Descuento[0].MontoDescuento = pDescuento;
+                plinea.Descuento[0].NaturalezaDescuento = pNaturalezaDescuento;
             }
             plinea.SubTotal = pSubtotal;
             plinea.Impuesto = new ImpuestoType[0];
             plinea.addImpuestoType2(pCodigoImpuesto, pMontoImpuesto, pTarifaImpuesto, pImpuestoCodigoTarifa);
             plinea.MontoTotalLinea = pMontoTotalLinea;
 
-            TiqueteElectronicoLineaDetalle[] t = new TiqueteElectronicoLineaDetalle[lindex + 1];
-            for (int I = 0; I < DetalleServicio.Count(); I++)
-                t[I] = DetalleServicio[I];
-            t[lindex] = plinea;
-            DetalleServicio = t;
+            TiqueteElectronicoLineaDetalle[] arreglo = new TiqueteElectronicoLineaDetalle[lindex + 1];
+            for (int i = 0; i < DetalleServicio.Count(); i++)
+                arreglo[i] = DetalleServicio[i];
+            arreglo[lindex] = plinea;
+            DetalleServicio = arreglo;
             return lindex + 1;
         }
 
         public bool dropLineaTiquete(int pindice) {
             int counter = -1;
-            TiqueteElectronicoLineaDetalle[] t = new TiqueteElectronicoLineaDetalle[DetalleServicio.Count() - 1];
-            for (int I = 0; I < DetalleServicio.Count(); I++) {
-                if (I != pindice)
+            TiqueteElectronicoLineaDetalle[] arreglo = new TiqueteElectronicoLineaDetalle[DetalleServicio.Count() - 1];
+            for (int i = 0; i < DetalleServicio.Count(); i++) {
+                if (i != pindice)
                     counter++;
-                if (counter != -1 && I != pindice) {
-                    t[counter] = DetalleServicio[I];
-                    t[counter].NumeroLinea = (counter + 1).ToString();
+                if (counter != -1 && i != pindice) {
+                    arreglo[counter] = DetalleServicio[i];
+                    arreglo[counter].NumeroLinea = (counter + 1).ToString();
                 }
             }
-            DetalleServicio = t;
+            DetalleServicio = arreglo;
             return true;
         }
 
         public int addMedioPago(TiqueteElectronicoMedioPago pMedioPago) {
             int lindex = MedioPago.Count();
-            TiqueteElectronicoMedioPago[] t = new TiqueteElectronicoMedioPago[lindex + 1];
-            for (int I = 0; I < MedioPago.Count(); I++)
-                t[I] = MedioPago[I];
-            t[lindex] = pMedioPago;
-            MedioPago = t;
+            TiqueteElectronicoMedioPago[] arreglo = new TiqueteElectronicoMedioPago[lindex + 1];
+            for (int i = 0; i < MedioPago.Count(); i++)
+                arreglo[i] = MedioPago[i];
+            arreglo[lindex] = pMedioPago;
+            MedioPago = arreglo;
             return lindex + 1;
         }
 
         public int addMedioPago2(string pMedioPago) {
             int lindex = MedioPago.Count();
-            TiqueteElectronicoMedioPago xMedioPago = CodificaMedioPago(pMedioPago);
-            TiqueteElectronicoMedioPago[] t = new TiqueteElectronicoMedioPago[lindex + 1];
-            for (int I = 0; I < MedioPago.Count(); I++)
-                t[I] = MedioPago[I];
-            t[lindex] = xMedioPago;
-            MedioPago = t;
+            TiqueteElectronicoMedioPago medioPago = CodificaMedioPago(pMedioPago);
+            TiqueteElectronicoMedioPago[] arreglo = new TiqueteElectronicoMedioPago[lindex + 1];
+            for (int i = 0; i < MedioPago.Count(); i++)
+                arreglo[i] = MedioPago[i];
+            arreglo[lindex] = medioPago;
+            MedioPago = arreglo;
             return lindex + 1;
         }
 
         public bool dropMedioPago(int pindice) {
             int counter = -1;
-            TiqueteElectronicoMedioPago[] t = new TiqueteElectronicoMedioPago[MedioPago.Count() - 1];
-            for (int I = 0; I < MedioPago.Count(); I++) {
-                if (I != pindice)
+            TiqueteElectronicoMedioPago[] arreglo = new TiqueteElectronicoMedioPago[MedioPago.Count() - 1];
+            for (int i = 0; i < MedioPago.Count(); i++) {
+                if (i != pindice)
                     counter++;
-                if (counter != -1 && I != pindice) {
-                    t[counter] = MedioPago[I];
+                if (counter != -1 && i != pindice) {
+                    arreglo[counter] = MedioPago[i];
                 }
             }
-            MedioPago = t;
+            MedioPago = arreglo;
             return true;
         }
 
@@ -358,11 +358,11 @@ namespace TiqueteElectronico {
             }
 
             int lindex = OtrosCargos.Count();
-            OtrosCargosType[] t = new OtrosCargosType[lindex + 1];
-            for (int I = 0; I < OtrosCargos.Count(); I++)
-                t[I] = OtrosCargos[I];
-            t[lindex] = pOtrosCargos;
-            OtrosCargos = t;
+            OtrosCargosType[] arreglo = new OtrosCargosType[lindex + 1];
+            for (int i = 0; i < OtrosCargos.Count(); i++)
+                arreglo[i] = OtrosCargos[i];
+            arreglo[lindex] = pOtrosCargos;
+            OtrosCargos = arreglo;
             return lindex + 1;
         }
 
@@ -703,20 +703,20 @@ namespace TiqueteElectronico {
 
         public void AddInformacionReferencia(string pRefCodigo, System.DateTime pRefFechaEmision, string pRefNumero,
         string pRefRazon, string pRefTipoDoc) {
-            TiqueteElectronicoInformacionReferencia pIR = new TiqueteElectronicoInformacionReferencia();
-            pIR.Codigo = CodificaInformacionReferenciaCodigo(pRefCodigo);
-            pIR.FechaEmision = pRefFechaEmision;
-            pIR.Numero = pRefNumero;
-            pIR.Razon = pRefRazon;
-            pIR.TipoDoc = CodificaInformacionReferenciaTipoDoc(pRefTipoDoc);
+            TiqueteElectronicoInformacionReferencia referencia = new TiqueteElectronicoInformacionReferencia();
+            referencia.Codigo = CodificaInformacionReferenciaCodigo(pRefCodigo);
+            referencia.FechaEmision = pRefFechaEmision;
+            referencia.Numero = pRefNumero;
+            referencia.Razon = pRefRazon;
+            referencia.TipoDoc = CodificaInformacionReferenciaTipoDoc(pRefTipoDoc);
 
 
             int lindex = InformacionReferencia.Count();
-            TiqueteElectronicoInformacionReferencia[] t = new TiqueteElectronicoInformacionReferencia[lindex + 1];
-            for (int I = 0; I < InformacionReferencia.Count(); I++)
-                t[I] = InformacionReferencia[I];
-            t[lindex] = pIR;
-            InformacionReferencia = t;
+            TiqueteElectronicoInformacionReferencia[] arreglo = new TiqueteElectronicoInformacionReferencia[lindex + 1];
+            for (int i = 0; i < InformacionReferencia.Count(); i++)
+                arreglo[i] = InformacionReferencia[i];
+            arreglo[lindex] = referencia;
+            InformacionReferencia = arreglo;
 
         }
 
