@@ -423,9 +423,9 @@ namespace FacturaElectronicaCompra {
     } 
 
     public FacturaElectronicaCompraLineaDetalle getNewLineaDetalle() {
-      FacturaElectronicaCompraLineaDetalle tmp = new FacturaElectronicaCompraLineaDetalle();
-      this.addLineaFactura(tmp);
-      return tmp;
+      FacturaElectronicaCompraLineaDetalle linea = new FacturaElectronicaCompraLineaDetalle();
+      this.addLineaFactura(linea);
+      return linea;
     }
 
     public void AddInformacionReferencia(string pRefCodigo,

@@ -67,13 +67,13 @@ namespace FacturaElectronicaCompra
             CodigoType lCodigo = new CodigoType();
             lCodigo.Codigo = pCodigo;
             lCodigo.Tipo = CodificaCodigoTypeTipo(pTipo);
-            int li_indice = this.CodigoComercial.Length;
-            CodigoType[] _tmp = new CodigoType[li_indice + 1];
+            int tamActual = this.CodigoComercial.Length;
+            CodigoType[] arreglo = new CodigoType[tamActual + 1];
             for (int i = 0; i < this.CodigoComercial.Length; i++)
-                _tmp[i] = this.CodigoComercial[i];
-            _tmp[li_indice] = lCodigo;
-            this.CodigoComercial = _tmp;
-            return li_indice + 1;
+                arreglo[i] = this.CodigoComercial[i];
+            arreglo[tamActual] = lCodigo;
+            this.CodigoComercial = arreglo;
+            return tamActual + 1;
         }
 
         public int addImpuestoType2(string pCodigo, decimal pMonto, decimal pTarifa, string pCodigoTarifa)
@@ -88,13 +88,13 @@ namespace FacturaElectronicaCompra
                 lImpuesto.CodigoTarifa = CodificaImpuestoTypeCodigoTarifa(pCodigoTarifa);
                 lImpuesto.CodigoTarifaSpecified = true;
             }
-            int li_indice = this.Impuesto.Count();
-            ImpuestoType[] _tmp = new ImpuestoType[li_indice + 1];
+            int tamActual = this.Impuesto.Count();
+            ImpuestoType[] arreglo = new ImpuestoType[tamActual + 1];
             for (int i = 0; i < this.Impuesto.Count(); i++)
-                _tmp[i] = this.Impuesto[i];
-            _tmp[li_indice] = lImpuesto;
-            this.Impuesto = _tmp;
-            return li_indice + 1;
+                arreglo[i] = this.Impuesto[i];
+            arreglo[tamActual] = lImpuesto;
+            this.Impuesto = arreglo;
+            return tamActual + 1;
         }
 
         public CodigoTypeTipo CodificaCodigoTypeTipo(string pTipo)
