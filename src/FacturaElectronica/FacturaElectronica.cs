@@ -278,6 +278,7 @@ namespace FacturaElectronica {
         }
 
         public bool dropLineaFactura(int pindice) {
+            if (pindice < 0 || pindice >= DetalleServicio.Count()) return false;
             int indice = -1;
             FacturaElectronicaLineaDetalle[] vetorLineas = new FacturaElectronicaLineaDetalle[DetalleServicio.Count() - 1];
             for (int i = 0; i < DetalleServicio.Count(); i++) {
@@ -313,6 +314,7 @@ namespace FacturaElectronica {
         }
 
         public bool dropMedioPago(int pindice) {
+            if (pindice < 0 || pindice >= MedioPago.Count()) return false;
             int indice = -1;
             FacturaElectronicaMedioPago[] vetorMediosPago = new FacturaElectronicaMedioPago[MedioPago.Count() - 1];
             for (int i = 0; i < MedioPago.Count(); i++) {
@@ -326,7 +328,7 @@ namespace FacturaElectronica {
         }
 
         public bool facturaToXml(string filename) {
-            System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
+            using System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
             //Create an instance of the XmlSerializer class;
             //specify the type of object to serialize.
             XmlSerializer serializer = new XmlSerializer(this.GetType());

@@ -265,6 +265,7 @@ namespace FacturaElectronica
 
         public bool dropCodigoType(int pindice)
         {
+            if (pindice < 0 || pindice >= CodigoComercial.Count()) return false;
             int marcador = -1;
             CodigoType[] miCodigoTypeNuevo = new CodigoType[CodigoComercial.Count() - 1];
             for (int i = 0; i < CodigoComercial.Count(); i++)
@@ -373,6 +374,7 @@ namespace FacturaElectronica
 
         public bool dropImpuestoType(int pindice)
         {
+            if (pindice < 0 || pindice >= Impuesto.Count()) return false;
             int marcador = -1;
             ImpuestoType[] miImpuestoTypeNuevo = new ImpuestoType[Impuesto.Count() - 1];
             for (int i = 0; i < Impuesto.Count(); i++)

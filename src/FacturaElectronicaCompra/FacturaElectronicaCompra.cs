@@ -247,6 +247,7 @@ namespace FacturaElectronicaCompra {
     }
 
     public bool dropLineaFactura(int pindice) {
+      if (pindice<0 || pindice>=this.DetalleServicio.Count()) return false;
       int contador = -1;
 
       FacturaElectronicaCompraLineaDetalle[] lineas;
@@ -289,6 +290,7 @@ namespace FacturaElectronicaCompra {
     }    
 
     public bool dropMedioPago(int pindice) {
+      if (pindice<0 || pindice>=this.MedioPago.Count()) return false;
       int contador = -1;
 
       FacturaElectronicaCompraMedioPago[] mediosPago;
@@ -305,7 +307,7 @@ namespace FacturaElectronicaCompra {
     }
 
      public bool facturaToXml(string filename) {
-      System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
+      using System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
       System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType()); 
       serializer.Serialize(writer, this); 
       writer.Close();

@@ -246,6 +246,7 @@ namespace FacturaElectronicaExportacion {
         /// Descarta una línea de detalle
         /// </summary>
         public bool dropLineaFactura(int pindice) {
+            if (pindice < 0 || pindice >= DetalleServicio.Count()) return false;
             int indice = -1;
 
             FacturaElectronicaExportacionLineaDetalle[] myarray = new FacturaElectronicaExportacionLineaDetalle[DetalleServicio.Count() - 1];
@@ -289,6 +290,7 @@ namespace FacturaElectronicaExportacion {
         /// Descarta un medio de pago
         /// </summary>
         public bool dropMedioPago(int pindice) {
+            if (pindice < 0 || pindice >= MedioPago.Count()) return false;
             int indice = -1;
 
             FacturaElectronicaExportacionMedioPago[] myarray = new FacturaElectronicaExportacionMedioPago[MedioPago.Count() - 1];
@@ -305,7 +307,7 @@ namespace FacturaElectronicaExportacion {
 
         public bool facturaToXml(string filename) {
             /* Graba el objeto en xml */
-            System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
+            using System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType());
             serializer.Serialize(writer, this);
             writer.Close();

@@ -237,6 +237,7 @@ public int addCodigoType2(string pCodigo, string pTipo)
 
 public bool dropCodigoType(int pindice)
 {
+	if (pindice < 0 || pindice >= CodigoComercial.Count()) return false;
 	int j = -1;
 	CodigoType[] arreglo = new CodigoType[CodigoComercial.Count() - 1];
 	for (int i = 0; i < CodigoComercial.Count(); i++){
@@ -341,6 +342,7 @@ public int addImpuestoType3(string pCodigo, decimal pMonto, decimal pTarifa, str
 
 public bool dropImpuestoType(int pindice)
 {
+	if (pindice < 0 || pindice >= Impuesto.Count()) return false;
 	int j = -1;
 	ImpuestoType[] arreglo = new ImpuestoType[Impuesto.Count() - 1];
 	for (int i = 0; i < Impuesto.Count(); i++){

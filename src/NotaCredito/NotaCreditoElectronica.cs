@@ -222,7 +222,7 @@ namespace NotaCredito {
 
         public bool NotaCreditoToXml(string filename)
         {
-            System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
+            using System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
             System.Xml.Serialization.XmlSerializer serializer =
             new System.Xml.Serialization.XmlSerializer(this.GetType());
             serializer.Serialize(writer, this);
@@ -232,6 +232,7 @@ namespace NotaCredito {
 
         public bool dropLineaNotaCredito(int pindice)
         {
+            if (pindice < 0 || pindice >= this.DetalleServicio.Count()) return false;
             int nuevoIndice = -1;
             NotaCreditoElectronicaLineaDetalle[] tmparray = new NotaCreditoElectronicaLineaDetalle[this.DetalleServicio.Count() - 1];
             for (int i = 0; i < this.DetalleServicio.Count(); i++)
@@ -278,6 +279,7 @@ namespace NotaCredito {
 
         public bool dropMedioPago(int pindice)
         {
+            if (pindice < 0 || pindice >= this.MedioPago.Count()) return false;
             int nuevoIndice = -1;
             NotaCreditoElectronicaMedioPago[] tmparray = new NotaCreditoElectronicaMedioPago[this.MedioPago.Count() - 1];
             for (int i = 0; i < this.MedioPago.Count(); i++)

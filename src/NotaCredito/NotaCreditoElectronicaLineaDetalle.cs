@@ -774,6 +774,7 @@ namespace NotaCredito
         }
         public bool dropCodigoType(int pindice)
         {
+            if (pindice < 0 || pindice >= this.CodigoComercial.Count()) return false;
             int i = -1;
             CodigoType[] arreglo;
             arreglo = new CodigoType[this.CodigoComercial.Count() - 1];
@@ -897,6 +898,7 @@ namespace NotaCredito
 
         public bool dropImpuestoType(int pindice)
         {
+            if (pindice < 0 || pindice >= this.Impuesto.Count()) return false;
             int i = -1;
             ImpuestoType[] arreglo;
             arreglo = new ImpuestoType[this.Impuesto.Count() - 1];

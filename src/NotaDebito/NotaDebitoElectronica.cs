@@ -221,7 +221,7 @@ namespace NotaDebito {
         }
 
         public bool NotaDebitoToXml(string filename) {
-            System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
+            using System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
             XmlSerializer serializer = new XmlSerializer(this.GetType());
             serializer.Serialize(writer, this);
             writer.Close();
@@ -229,6 +229,7 @@ namespace NotaDebito {
         }
 
         public bool dropLineaNotaDebito(int pindice) {
+            if (pindice < 0 || pindice >= DetalleServicio.Count()) return false;
             int indice = -1;
             NotaDebitoElectronicaLineaDetalle[] arreglo = new NotaDebitoElectronicaLineaDetalle[DetalleServicio.Count() - 1];
             for (int i = 0; i < DetalleServicio.Count(); i++) {
@@ -269,6 +270,7 @@ namespace NotaDebito {
         }
 
         public bool dropMedioPago(int pindice) {
+            if (pindice < 0 || pindice >= MedioPago.Count()) return false;
             int indice = -1;
             NotaDebitoElectronicaMedioPago[] arreglo = new NotaDebitoElectronicaMedioPago[MedioPago.Count() - 1];
             for (int i = 0; i < MedioPago.Count(); i++) {

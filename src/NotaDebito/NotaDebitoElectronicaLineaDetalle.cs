@@ -146,6 +146,7 @@ namespace NotaDebito
 
         public bool dropCodigoType(int pindice)
         {
+            if (pindice < 0 || pindice >= CodigoComercial.Count()) return false;
             int indice = -1;
             CodigoType[] arreglo = new CodigoType[CodigoComercial.Count() - 1];
             for (int i = 0; i < this.CodigoComercial.Count(); i++)
@@ -214,6 +215,7 @@ namespace NotaDebito
 
         public bool dropImpuestoType(int pindice)
         {
+            if (pindice < 0 || pindice >= Impuesto.Count()) return false;
             int indice = -1;
             ImpuestoType[] arreglo = new ImpuestoType[Impuesto.Count() - 1];
             for (int i = 0; i < this.Impuesto.Count(); i++)

@@ -251,6 +251,7 @@ namespace TiqueteElectronico {
         }
 
         public bool dropLineaTiquete(int pindice) {
+            if (pindice < 0 || pindice >= DetalleServicio.Count()) return false;
             int counter = -1;
             TiqueteElectronicoLineaDetalle[] arreglo = new TiqueteElectronicoLineaDetalle[DetalleServicio.Count() - 1];
             for (int i = 0; i < DetalleServicio.Count(); i++) {
@@ -287,6 +288,7 @@ namespace TiqueteElectronico {
         }
 
         public bool dropMedioPago(int pindice) {
+            if (pindice < 0 || pindice >= MedioPago.Count()) return false;
             int counter = -1;
             TiqueteElectronicoMedioPago[] arreglo = new TiqueteElectronicoMedioPago[MedioPago.Count() - 1];
             for (int i = 0; i < MedioPago.Count(); i++) {
@@ -301,7 +303,7 @@ namespace TiqueteElectronico {
         }
 
         public bool facturaToXml(string filename) {
-            System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
+            using System.IO.TextWriter writer = new System.IO.StreamWriter(filename);
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer ( this.GetType ( ) );
             serializer.Serialize ( writer, this );
             writer.Close ( );

@@ -269,6 +269,7 @@ namespace TiqueteElectronico {
         
        public bool dropCodigoType(int pindice)
         {
+            if (pindice < 0 || pindice >= CodigoComercial.Count()) return false;
             int cont = -1;
             CodigoType[] newCodigo = new CodigoType[CodigoComercial.Count() - 1];
             for (int f = 0; f < CodigoComercial.Count(); f++)
@@ -421,6 +422,7 @@ namespace TiqueteElectronico {
 
         public bool dropImpuestoType(int pindice)
         {
+            if (pindice < 0 || pindice >= Impuesto.Count()) return false;
             int cont = -1;
             ImpuestoType[] newImpuesto = new ImpuestoType[System.Math.Max(Impuesto.Count() - 1, 0)];
             for (int f = 0; f < Impuesto.Count(); f++)
